@@ -1,0 +1,775 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using Dart.PowerTCP.Sockets;
+using netAPRSlib;
+using System;
+using System.Collections;
+using System.Drawing;
+using System.Windows.Forms;
+namespace netAPRS
+{
+    public partial class frmmain : System.Windows.Forms.Form
+    {
+        private void SetUpSpread()
+        {
+            // Client Spread view for making clients 
+
+            FarPoint.Win.Spread.CellType.GeneralCellType gcell = null;
+
+            FarPoint.Win.Spread.SheetView sv1 = FpTCPAPRSServerSpread.ActiveSheet;
+
+            sv1.ColumnCount = 11;
+            sv1.RowCount = this.tcpServerConnectionTextCount;
+
+            sv1.ColumnHeader.Columns[0].Label = "Local Port";
+            sv1.ColumnHeader.Columns[1].Label = "Local Address";
+            sv1.ColumnHeader.Columns[2].Label = "Remote Port";
+            sv1.ColumnHeader.Columns[3].Label = "Remote Address";
+            sv1.ColumnHeader.Columns[4].Label = "Stream ID";
+            sv1.ColumnHeader.Columns[5].Label = "DataLine";
+            sv1.ColumnHeader.Columns[6].Label = "Callsign";
+            sv1.ColumnHeader.Columns[7].Label = "Last RX";
+            sv1.ColumnHeader.Columns[9].Label = "Driver ID";
+            sv1.ColumnHeader.Columns[8].Label = "TYPE";
+            sv1.ColumnHeader.Columns[10].Label = "Disconnect";
+
+            sv1.Columns[0].CellType = gcell;
+            sv1.Columns[2].CellType = gcell;
+            sv1.Columns[4].CellType = gcell;
+
+            sv1 = null;
+
+            // Callsign translation spread view
+
+            FarPoint.Win.Spread.SheetView sv = this.FpCallsignTranslation.ActiveSheet;
+            sv.ColumnCount = 2;
+            sv.RowCount = 25;
+            sv.ColumnHeader.Columns[0].Label = "From";
+            sv.ColumnHeader.Columns[1].Label = "To";
+            sv = null;
+        }
+
+        private void GetSettingsAndCommandLine()
+        {
+            this.setup = this.getApplicationSettings();
+
+            // Opens devices and ports as necessary.
+            if (setup.boolOutgoingServerAutoConnect)
+                mnuServAPRSServ_Click(null, null);
+            if (setup.boolAGWPEAutoConnect)
+                mnuServAGWPE_Click(null, null);
+            if (setup.boolTNCAutoConnect)
+                mnuServTNC_Click(null, null);
+            if (setup.boolNMEAAutoStart)
+                mnuServGPS_Click(null, null);
+
+            if (setup.boolIncomingServerAutoStart)
+                mnuServHub_Click(null, null);
+
+            if (setup.boolIncomingGPRSAutoStart)
+                mnuServGPRS_Click(null, null);
+
+            if (setup.boolIncomingNetGPSAutoStart)
+                mnuServNetGPS_Click(null, null);
+
+            if (Conversions.ToBoolean(setup.boolDebugLogAutoStart))
+                mnuServLog_Click(null, null);
+
+            if (Conversions.ToBoolean(setup.boolDatabaseAutoStart))
+                mnuServDatabase_Click(null, null);
+
+            if (setup.boolInterfaceOziStartup)
+                mnuServOzi_Click(null, null);
+
+            if (setup.boolInterfaceMapPointStartup)
+                mnuServMapPoint_Click(null, null);
+
+            if (setup.boolInterfaceUIViewStartup)
+                mnuServUIView_Click(null, null);
+
+            if (setup.boolInterfaceOziDecay)
+                mnuInterfaceOziDecay_Click(null, null);
+
+            if (setup.boolInterfaceOziAutoTrailMoving)
+                mnuInterfaceOziAutoTrail_Click(null, null);
+
+            if (setup.boolRinoAutoStart)
+                mnuServRINO_Click(null, null);
+
+            if (setup.boolCallsignTranslate)
+                mnuGuiTranslate_Click(null, null);
+
+            if (setup.boolGeoFilterAutoStart)
+                mnuGuiGeo_Click(null, null);
+
+            if (setup.boolInterfaceOziGPS)
+                mnuInterfaceOziGetGPS_Click(null, null);
+
+            // set menu visibilities
+            mnuFile.Visible = setup.boolShowFile;
+            mnuFileSetup.Visible = setup.boolShowSetup;
+            mnuServices.Visible = setup.boolShowServices;
+            mnuGui.Visible = setup.boolShowGUI;
+            mnuHelp.Visible = setup.boolShowHelp;
+
+            mnuServTNC.Visible = setup.boolShowTNC;
+            mnuServGPS.Visible = setup.boolShowGPS;
+            mnuServWx.Visible = setup.boolShowWX;
+            mnuServRINO.Visible = setup.boolShowRINO;
+            mnuServLog.Visible = setup.boolShowLOG;
+            mnuServDatabase.Visible = setup.boolShowLogDatabase;
+            mnuServNetGPS.Visible = setup.boolShowNetwork;
+            mnuServAPRSServ.Visible = setup.boolShowNetwork;
+            mnuServGPRS.Visible = setup.boolShowNetwork;
+            mnuServOzi.Visible = setup.boolShowOzi;
+            mnuServMapPoint.Visible = setup.boolShowMapPoint;
+            mnuServAGWPE.Visible = setup.boolShowAGWPEUIVIEW;
+            mnuServUIView.Visible = setup.boolShowAGWPEUIVIEW;
+
+            mnuInterfacesOziSync.Visible = setup.boolShowOziSyncClear;
+            mnuInterfacesOziClear.Visible = setup.boolShowOziSyncClear;
+            mnuInterfaceOziDecay.Visible = setup.boolShowOziDecay;
+            mnuInterfaceOziAutoTrail.Visible = setup.boolShowOziAutotrail;
+
+            mnuGuiGeo.Visible = setup.boolShowGeoFilter;
+            mnuGUIdatabase.Visible = setup.boolShowDatabase;
+            mnuGuiMonitored.Visible = setup.boolShowUploadMonitored;
+            mnuGuiTranslate.Visible = setup.boolShowTranslated;
+        }
+
+        private void tcpAPRS_Start(string server, int port)
+        {
+            portAPRS = crosspoint.NewPort(Crosspoint.devices.devTCPAPRS, new Crosspoint.DeviceDelegate(tcpAPRS_SendOut));
+            tcpAPRS_ListeningPort = portAPRS;
+            crosspoint.CrosspointEnable(-1, portAPRS, true);
+            crosspoint.CrosspointEnable(portAPRS, portAPRS, false);
+            tcpAPRS_Startup(server, port);
+        }
+
+        private void tcpAPRS_Stop()
+        {
+            crosspoint.closePort(portAPRS);
+            tcpAPRS.Close();
+        }
+
+        private void tcpAGWPE_Stop()
+        {
+            crosspoint.closePort(portAGWPE);
+            tcpAGWPE.Close();
+        }
+
+        public int MapDoubleClickCallback(ref string oType, int X, int Y, double lat, double lon, ref string UTMzone, double easting, double northing)
+        {
+            int MapDoubleClickCallback = 0;
+
+            if (lat == 0 & lon == 0)
+                return MapDoubleClickCallback;
+
+            txtLat.Text = Conversions.ToString(lat);
+            txtLon.Text = Conversions.ToString(lon);
+            System.Drawing.Point t = Cursor.Position;
+            System.Drawing.Point point = new System.Drawing.Point(t.X - this.Left, t.Y - this.Top - tcpServerConnectionTextCount);
+            mnuPopup.Show(this, point);
+            return MapDoubleClickCallback;
+        }
+
+        private void tcpAGWPE_Startup(string server, int port)
+        {
+            if ((Operators.CompareString(server, "", false) != 0))
+            {
+                tcp1ServerAddr = server;
+                tcp1ServerPort = port;
+            }
+            Tcp tcp = tcpAGWPE;
+            try
+            {
+                if (tcp.Stream.CanRead == false)
+                {
+                    // create the connection
+                    try
+                    {
+                        tcp.ReceiveBufferSize = 1024;
+                        tcp.Connect(tcp1ServerAddr, tcp1ServerPort);
+                        tcp.BeginReceive(tcpAGWPEData);
+                        tcp.Send(realstrings(4, "\0") + "m" + realstrings(31, "\0"));
+                    }
+                    catch (Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+                        ProjectData.ClearProjectError();
+                    }
+                }
+            }
+            catch (Exception ex2)
+            {
+                ProjectData.SetProjectError(ex2);
+                if (tcp.Stream == null)
+                {
+
+                }
+                else
+                    tcp.Close();
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void tcpAPRS_Startup(string server, int port)
+        {
+            if ((Operators.CompareString(server, "", false) != 0))
+            {
+                tcp0ServerAddr = server;
+                tcp0ServerPort = port;
+            }
+            Tcp tcp = tcpAPRS;
+            try
+            {
+                if (tcp.Stream.CanRead == false)
+                {
+                    // create the connection
+                    try
+                    {
+                        tcp.ReceiveBufferSize = 1024;
+                        tcp.Connect(tcp0ServerAddr, tcp0ServerPort);
+                        tcp.BeginReceive(marData);
+                    }
+                    catch (Exception ex)
+                    {
+                        ProjectData.SetProjectError(ex);
+                        ProjectData.ClearProjectError();
+                    }
+                }
+            }
+            catch (Exception ex3)
+            {
+                ProjectData.SetProjectError(ex3);
+                if (tcp.Stream == null)
+                {
+
+                }
+                else
+                    tcp.Close();
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void tcpAPRS_ReceiveLines(object sender, SegmentEventArgs e)
+        {
+            if (e.Exception == null)
+                tcpAPRS_InputText = tcpAPRS_InputText + e.Segment.ToString();
+        }
+
+        private void tcpAGWPE_BuildString()
+        {
+            int q, i;
+            if ((Strings.Len(tcpAGWPE_InputText) == 0))
+            {
+                return;
+            }
+            sb += tcpAGWPE_InputText;
+            tcpAGWPE_InputText = "";
+            string line;
+            if ((string.Compare(Strings.Mid(sb, 5, 1), "U", false) == 0))
+            {
+                sb = Strings.Mid(mytrim(Strings.Mid(sb, 37)), 7);
+                // fromcall";>";destcall","path":"data
+                q = Strings.InStr(1, sb, " To ", CompareMethod.Binary);
+                // look for " To "
+                sb = Strings.Mid(sb, 1, q - 1) + ">" + Strings.Mid(sb, q + 4);
+                // replace with ">"
+                q = Strings.InStr(1, sb, " Via ", CompareMethod.Binary);
+                // look for " Via "
+                if (q > 0)
+                    sb = Strings.Mid(sb, 1, q - 1) + "," + Strings.Mid(sb, q + 5);
+                q = Strings.InStr(1, sb, " <", CompareMethod.Binary);
+                i = Strings.InStr(1, sb, "]", CompareMethod.Binary);
+                // look for " <" cmd/rsp and "]"
+                sb = Strings.Mid(sb, 1, q - 1) + ":" + Strings.Mid(sb, i + 2);
+                sb = Strings.Mid(sb, 1, Strings.Len(sb) - 2);
+                // remove trailing <CR>
+                crosspoint.Submit(portAGWPE, sb);
+                line = "";
+                sb = "";
+            }
+            else
+            {
+                line = "";
+                sb = "";
+            }
+        }
+
+        private void tcpAPRS_BuildString()
+        // builds text from the TCP to display and send to the other clients
+        {
+            int q;
+            // indicate that were in buildstring
+            boolInBuildString = true;
+
+            // bug trap for stupid servers
+            if ((Strings.Len(tcpAPRS_InputText) > 10240))
+                tcpAPRS_InputText = Convert.ToString(10240);
+
+            // ensure the lines are passed in via crosspoint.
+            while (((Strings.InStr(tcpAPRS_InputText, Microsoft.VisualBasic.Constants.vbCr)) > 0) | ((Strings.InStr(tcpAPRS_InputText, Microsoft.VisualBasic.Constants.vbLf)) > 0))
+            {
+                Application.DoEvents();
+                StatusBar1.Text = Strings.Format(Strings.Len(tcpAPRS_InputText));
+                q = Strings.InStr(tcpAPRS_InputText, Microsoft.VisualBasic.Constants.vbCr);
+                int q1 = Strings.InStr(tcpAPRS_InputText, Microsoft.VisualBasic.Constants.vbLf);
+                if ((q == 0))
+                    q = q1 + 1;
+
+                if ((q1 == 0))
+                    q1 = q + 1;
+
+                if ((q > q1))
+                    q = q1;
+
+                string sb;
+                if ((q > 1))
+                {
+                    // strips out the cr/lf
+                    sb = Strings.Mid(tcpAPRS_InputText, 1, q - 1);
+                }
+                else
+                {
+                    // get ride of leading cr.
+                    sb = Strings.Mid(tcpAPRS_InputText, 2);
+                }
+
+                if ((Strings.Len(tcpAPRS_InputText) > q + 1))
+                {
+                    // gets rid of the rest of the line.
+                    tcpAPRS_InputText = Strings.Mid(tcpAPRS_InputText, q + 1);
+                }
+                else
+                {
+                    tcpAPRS_InputText = "";
+                }
+
+                // add into crosspoint if the label is long enough to validate.
+                if ((Strings.Len(sb) > 5))
+                {
+                    crosspoint.Submit(tcpAPRS_ListeningPort, sb);
+                }
+            }
+            boolInBuildString = false;
+        }
+
+        /// <summary>
+        ///  rest of the delegated functions 
+        /// </summary>
+        private object tcpAGWPE_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
+        {
+            object tcpAGWPE_SendOut = default;
+            return tcpAGWPE_SendOut;
+        }
+
+        private object tcpAPRS_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
+        {
+            DictionaryEntry ds;
+
+            object tcpAPRS_SendOut = default;
+            if (WeAreClosing)
+            {
+                return tcpAPRS_SendOut;
+            }
+
+            IDictionaryEnumerator idict;
+            int z, x;
+            FarPoint.Win.Spread.SheetView sv1 = this.FpTCPAPRSServerSpread.ActiveSheet;
+            for (z = 0; z <= checked(sv1.RowCount - 1); z++)
+            {
+                x = Convert.ToInt32(Math.Round(Conversion.Val(sv1.Cells[z, 0].Text)));
+                if ((setup.intIncomingHubport == x))
+                {
+                    idict = mcolTCPAPRSServer.GetEnumerator();
+                    while (idict.MoveNext())
+                    {
+                        ds = (DictionaryEntry)((object)idict.Current ?? Activator.CreateInstance(typeof(DictionaryEntry)));
+                        if (Operators.ConditionalCompareObjectEqual(ds.Key, sv1.Cells[z, 4].Text, false))
+                        {
+                            // check the stream id's are the same.
+                            ConnectionEventArgs c = (ConnectionEventArgs)ds.Value;
+                            if (c.Tcp.Stream.CanWrite)
+                                c.Tcp.Send(Line + "\r\n");
+                        }
+                    }
+                }
+            }
+            sv1 = null;
+            return tcpAPRS_SendOut;
+        }
+
+        private object DevMonitor_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
+        {
+            object DevMonitor_SendOut = default;
+
+            ListBox LB = devMonitor;
+
+            if ((Conversion.Val(LB.Tag) < 1d))
+                LB.Tag = "20";
+
+            while (Operators.ConditionalCompareObjectGreaterEqual(LB.Items.Count, LB.Tag, false))
+                LB.Items.RemoveAt(0);
+
+            LB.Items.Add("::" + Strings.Format(PortIn) + "::" + Strings.Format(Line));
+            LB = null;
+            return DevMonitor_SendOut;
+        }
+
+        private object DevUIView_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
+        {
+            object DevUIView_SendOut = default;
+            return DevUIView_SendOut;
+        }
+
+        private void Button1_Click(object sender, EventArgs e)
+        {
+            crosspoint.Submit(0, "THIS IS A TEST");
+        }
+
+        private void tcpserver_start()
+        {
+            int port = crosspoint.NewPort(Crosspoint.devices.devTCPAPRSSERV, new Crosspoint.DeviceDelegate(tcpserver_SendOut));
+            tcpAPRSServer_ListeningPort = port;
+            crosspoint.CrosspointEnable(-1, port, true);
+            crosspoint.CrosspointEnable(port, port, false);
+        }
+
+        private void tcpGPRSServer_Start(int tcpPort)
+        {
+            if ((mnuServHub.Checked == false))
+            {
+                tcpserver_start();
+            }
+            tcpGPRSserver.Listen(tcpPort);
+        }
+
+        private void tcpAPRSServer_Start(int tcpPort)
+        {
+            if ((mnuServGPRS.Checked == false))
+            {
+                tcpserver_start();
+            }
+            tcpAPRSServer.Listen(tcpPort);
+        }
+
+        private void tcpAPRSServer_Stop()
+        {
+            tcpAPRSServer.Close();
+        }
+
+        private void tcpGPRSServer_Stop()
+        {
+            tcpGPRSserver.Close();
+        }
+
+        private object tcpserver_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
+        {
+            DictionaryEntry ds;
+
+            object tcpserver_SendOut = default;
+            if (WeAreClosing)
+                return tcpserver_SendOut;
+
+            IDictionaryEnumerator idict;
+            lock (lckMcolTCPAPRSServer)
+            {
+                idict = mcolTCPAPRSServer.GetEnumerator();
+
+                while (idict.MoveNext())
+                {
+                    ds = (DictionaryEntry)((object)idict.Current ?? Activator.CreateInstance(typeof(DictionaryEntry)));
+
+                    ConnectionEventArgs c = (ConnectionEventArgs)ds.Value;
+                    if ((c.Tcp.Stream.CanWrite & c.Tcp.LocalEndPoint.Port != setup.intIncomingGPRSport & c.Tcp.LocalEndPoint.Port != 1596))
+                        c.Tcp.Stream.Write(Line.ToString() + "\r\n");
+                }
+            }
+            return tcpserver_SendOut;
+        }
+
+        private void tcpServer_Listening(object sender, ConnectionEventArgs e)
+        {
+            bool dataready = false;
+            int j;
+            int slot;
+            string within = default, i;
+            FarPoint.Win.Spread.SheetView sv1;
+            int x;
+            FarPoint.Win.Spread.SheetView sv;
+            // Show Client Details  
+            lock (lckTCPAPRSServerSpread)
+            {
+                sv = FpTCPAPRSServerSpread.ActiveSheet;
+
+                j = Convert.ToInt32(findnewconnectionsrow());
+                sv.Cells[j, 0].Text = Convert.ToString(e.Tcp.LocalEndPoint.Port);
+                sv.Cells[j, 1].Text = e.Tcp.LocalEndPoint.Address.ToString();
+                sv.Cells[j, 2].Text = Convert.ToString(e.Tcp.RemoteEndPoint.Port);
+                sv.Cells[j, 3].Text = e.Tcp.RemoteEndPoint.Address.ToString();
+                sv.Cells[j, 4].Text = e.Tcp.Socket.Handle.ToString();
+                i = e.Tcp.Socket.Handle.ToString();
+                // stream id
+
+                // last received
+                sv.Cells[j, 7].Text = Convert.ToString(Microsoft.VisualBasic.DateAndTime.Now);
+                sv = null;
+            }
+            e.Tcp.SendTimeout = 250;
+
+            // Add Client to the Collection
+            lock (lckMcolTCPAPRSServer)
+            {
+                mcolTCPAPRSServer.Add(i, e);
+
+                // Find the position in connection array to put the 
+                j = 0;
+                do
+                {
+                    if ((string.Compare(tcpServerConnectionText[j], "NULL", false) == 0))
+                    {
+                        tcpServerConnectionText[j] = "";
+                        tcpServerConnectionTextStreams[j] = i;
+                        break;
+                    }
+                    j = checked(j + 1);
+                }
+                while (j <= 99);
+                slot = j <= 99 ? j : -1;
+            }
+
+            // Read the connection till eof (client disconnects) or connection is broken
+            while (e.Tcp.Connected)
+            {
+                try
+                {
+                    // *** This is the blocking call that waits for input from the client ***
+                    // this uses a cr as data does not come in lumped chunks. It does however assume the message is shorter than 256 chars
+                    within = e.Tcp.Stream.Read("\r", 256, ref dataready);
+                }
+                catch (Exception ex98)
+                {
+                    ProjectData.SetProjectError(ex98);
+                    ProjectData.ClearProjectError();
+                }
+                within += "";
+                within = within.Replace("\r", "");
+                within = within.Replace("\n", "");
+
+                // Appends incoming data to the connections string
+                lock (lckMcolTCPAPRSServer)
+                {
+                    string[] ab = tcpServerConnectionText;
+                    int index = slot;
+
+                    if (index >= 0)
+                        ab[index] = tcpServerConnectionText[index] + within + "\r";
+                }
+                within = "";
+            }
+
+            // Remove connection from collection nad update the array
+            lock (lckMcolTCPAPRSServer)
+            {
+                mcolTCPAPRSServer.Remove(i);
+                if (slot >= 0)
+                {
+                    tcpServerConnectionText[slot] = "NULL";
+                    tcpServerConnectionTextStreams[slot] = "";
+                }
+                mcolTCPAPRSServer.Remove(i);
+            }
+            if (WeAreClosing)
+            {
+                return;
+            }
+
+            // Tidies up spread, the object disposes of the tcp's
+            lock (lckTCPAPRSServerSpread)
+            {
+                sv1 = FpTCPAPRSServerSpread.ActiveSheet;
+                for (j = 0; j <= checked(sv1.RowCount - 1); j++)
+                    if ((sv1.RowCount > -1))
+                        if ((string.Compare(sv1.Cells[j, 4].Text, i, false) == 0))
+                        {
+                            for (x = 0; x <= checked(sv1.ColumnCount - 2); x++)
+                                sv1.Cells[j, x].Text = "";
+                            break;
+                        }
+                sv1 = null;
+            }
+        }
+
+        private object tcpRealTrack_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
+        {
+            DictionaryEntry ds;
+
+            object tcpRealTrack_SendOut = default;
+            if (WeAreClosing)
+                return tcpRealTrack_SendOut;
+
+            IDictionaryEnumerator idict;
+            lock (lckMcolTCPAPRSServer)
+            {
+                idict = mcolTCPAPRSServer.GetEnumerator();
+                while (idict.MoveNext())
+                {
+                    ds = (DictionaryEntry)((object)idict.Current ?? Activator.CreateInstance(typeof(DictionaryEntry)));
+
+                    ConnectionEventArgs c = (ConnectionEventArgs)ds.Value;
+                    if ((c.Tcp.Stream.CanWrite & c.Tcp.LocalEndPoint.Port != setup.intIncomingGPRSport))
+                        c.Tcp.Stream.Write(Line.ToString() + "\r\n");
+                }
+            }
+            return tcpRealTrack_SendOut;
+        }
+
+        private void tcpRealtrack_Listening(object sender, ConnectionEventArgs e)
+        {
+            bool dataready = false;
+            int j;
+            int slot;
+            string within = default, i;
+            FarPoint.Win.Spread.SheetView sv1;
+            int x;
+            FarPoint.Win.Spread.SheetView sv;
+            // Show Client Details  
+            lock (lckTCPAPRSServerSpread)
+            {
+                sv = FpTCPAPRSServerSpread.ActiveSheet;
+
+                j = Convert.ToInt32(findnewconnectionsrow());
+                sv.Cells[j, 0].Text = Convert.ToString(e.Tcp.LocalEndPoint.Port);
+                sv.Cells[j, 1].Text = e.Tcp.LocalEndPoint.Address.ToString();
+                sv.Cells[j, 2].Text = Convert.ToString(e.Tcp.RemoteEndPoint.Port);
+                sv.Cells[j, 3].Text = e.Tcp.RemoteEndPoint.Address.ToString();
+                sv.Cells[j, 4].Text = e.Tcp.Socket.Handle.ToString();
+                i = e.Tcp.Socket.Handle.ToString();
+                // stream id
+
+                // last received
+                sv.Cells[j, 7].Text = Convert.ToString(Microsoft.VisualBasic.DateAndTime.Now);
+                sv = null;
+            }
+            e.Tcp.SendTimeout = 250;
+
+            // Add Client to the Collection
+            lock (lckMcolTCPAPRSServer)
+            {
+                mcolTCPAPRSServer.Add(i, e);
+
+                // Find the position in connection array to put the 
+                j = 0;
+                do
+                {
+                    if ((string.Compare(tcpServerConnectionText[j], "NULL", false) == 0))
+                    {
+                        tcpServerConnectionText[j] = "";
+                        tcpServerConnectionTextStreams[j] = i;
+                        break;
+                    }
+                    j = checked(j + 1);
+                }
+                while (j <= 99);
+                slot = j <= 99 ? j : -1;
+            }
+
+            // at this point, send out the greeter string
+            DirectedSendOut(i, "$id#");
+            // Read the connection till eof (client disconnects) or connection is broken
+            while (e.Tcp.Connected)
+            {
+                try
+                {
+                    // *** This is the blocking call that waits for input from the client ***
+                    within = e.Tcp.Stream.Read("#", 128, ref dataready);
+                }
+                catch (Exception ex989)
+                {
+                    ProjectData.SetProjectError(ex989);
+                    ProjectData.ClearProjectError();
+                }
+                within += "";
+                within = within.Replace("\r", "");
+                within = within.Replace("\n", "");
+
+                // Appends incoming data to the connections string
+                lock (lckMcolTCPAPRSServer)
+                {
+                    string[] ab = tcpServerConnectionText;
+                    int index = slot;
+
+                    if (index >= 0)
+                        ab[index] = tcpServerConnectionText[index] + within + "\r";
+                }
+                within = "";
+            }
+
+            // Remove connection from collection nad update the array
+            lock (lckMcolTCPAPRSServer)
+            {
+                mcolTCPAPRSServer.Remove(i);
+                if (slot >= 0)
+                {
+                    tcpServerConnectionText[slot] = "NULL";
+                    tcpServerConnectionTextStreams[slot] = "";
+                }
+                mcolTCPAPRSServer.Remove(i);
+            }
+
+            if (WeAreClosing)
+            {
+                return;
+            }
+
+            // Tidies up spread, the object disposes of the tcp's
+            lock (lckTCPAPRSServerSpread)
+            {
+                sv1 = FpTCPAPRSServerSpread.ActiveSheet;
+                for (j = 0; j <= checked(sv1.RowCount - 1); j++)
+                    if ((sv1.RowCount > -1))
+                        if ((string.Compare(sv1.Cells[j, 4].Text, i, false) == 0))
+                        {
+                            for (x = 0; x <= checked(sv1.ColumnCount - 2); x++)
+                                sv1.Cells[j, x].Text = "";
+                            break;
+                        }
+                sv1 = null;
+            }
+        }
+
+        private int GetIndexfromStreamID(string StreamID)
+        // returns the index number for an array entry bu stream ID
+        {
+            int GetIndexfromStreamID = 0;
+            int x;
+            for (x = 0; x <= 99; x++)
+            {
+                if ((string.Compare(this.tcpServerConnectionTextStreams[x], StreamID, false) == 0))
+                {
+                    GetIndexfromStreamID = x;
+                    break;
+                }
+            }
+            return GetIndexfromStreamID;
+        }
+
+        private object findnewconnectionsrow()
+        {
+            int x;
+            FarPoint.Win.Spread.SheetView sv;
+            lock (lckTCPAPRSServerSpread)
+            {
+                sv = FpTCPAPRSServerSpread.ActiveSheet;
+
+                for (x = 0; x <= checked(sv.RowCount - 1); x++)
+                    if ((Operators.CompareString(sv.Cells[x, 1].Text, "", false) == 0))
+                        return x;
+                sv = null;
+            }
+            Interaction.MsgBox("Please contact Fabrikam Systems for more licenses");
+            return 0;
+        }
+    }
+}
