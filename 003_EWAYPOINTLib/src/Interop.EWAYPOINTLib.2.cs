@@ -187,7 +187,7 @@ namespace EWAYPOINTLib
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 		private UCOMIConnectionPointContainer m_ConnectionPointContainer;

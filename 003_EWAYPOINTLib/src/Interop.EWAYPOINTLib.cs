@@ -113,15 +113,12 @@ namespace EWAYPOINTLib
     }
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void _IeWaypointEvents_WaypointStatusEventHandler([MarshalAs(UnmanagedType.BStr)] string status);
     
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     [ComVisibleAttribute(false)]
     public delegate void _IeWaypointEvents_WaypointsDownloadedEventHandler(int cnt);
     
     [ComVisibleAttribute(false)]
-    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden)]
     public delegate void _IeWaypointEvents_WaypointsUploadedEventHandler(int cnt);
     
     /// <summary>
@@ -133,7 +130,7 @@ namespace EWAYPOINTLib
     [ComSourceInterfacesAttribute("EWAYPOINTLib._IeWaypointEvents\0\0")]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
-    public class eWaypointClass : EWAYPOINTLib.IeWaypoint, EWAYPOINTLib.eWaypoint, _IeWaypointEvents_Event
+    public partial class eWaypointClass : EWAYPOINTLib.IeWaypoint, EWAYPOINTLib.eWaypoint, _IeWaypointEvents_Event
     {
         
         /// <summary>

@@ -137,7 +137,6 @@ namespace UIView32
     }
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __clsUIVComPort_UIView32IsClosingEventHandler();
 }
 

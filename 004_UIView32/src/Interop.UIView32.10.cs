@@ -41,12 +41,12 @@ namespace UIView32
         [DispId(0x68030005)]
         short intMessageWindowCount { [DispId(0x68030005), MethodImpl(MethodImplOptions.InternalCall)] get; }
         /// <summary>
-        /// Indexed read-only property exposed to C# as an indexer named strMessageWindowData; the
+        /// Indexed read-only property strMessageWindowData, declared as its getter method; the
         /// index is passed by reference as a 16-bit short, so callers need a local variable rather
         /// than a literal.
         /// </summary>
-        [DispId(0x68030004), IndexerName("strMessageWindowData")]
-        string this[[In, Out] ref short intIndex] { [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x68030004), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.BStr)]
+        string get_strMessageWindowData([In, Out] ref short intIndex);
         [DispId(0x68030003)]
         string strMonitorText { [DispId(0x68030003), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [DispId(0x68030002)]

@@ -15,7 +15,7 @@ namespace UIView32
     [System.Runtime.InteropServices.GuidAttribute("33CFA0BD-2826-11D4-82E8-00C0DF464FC9")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("UIView32.__clsUIV\0\0")]
-    public class clsUIVClass : _clsUIV, clsUIV, __clsUIV_Event
+    public partial class clsUIVClass : _clsUIV, clsUIV, __clsUIV_Event
     {
         
         /// <summary>
@@ -301,7 +301,7 @@ namespace UIView32
     [System.Runtime.InteropServices.GuidAttribute("C98F9681-537B-11D4-82EA-00C0DF464FC9")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("UIView32.__clsUIVComPort\0\0")]
-    public class clsUIVComPortClass : _clsUIVComPort, clsUIVComPort, __clsUIVComPort_Event
+    public partial class clsUIVComPortClass : _clsUIVComPort, clsUIVComPort, __clsUIVComPort_Event
     {
         
         /// <summary>

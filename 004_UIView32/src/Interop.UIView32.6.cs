@@ -12,7 +12,7 @@ namespace UIView32
     [ComSourceInterfacesAttribute("UIView32.__clsUIVMap\0\0")]
     [GuidAttribute("33CFA045-2826-11D4-82E8-00C0DF464FC9")]
     [ComImportAttribute()]
-    public class clsUIVMapClass : clsUIVMap, _clsUIVMap, __clsUIVMap_Event
+    public partial class clsUIVMapClass : clsUIVMap, _clsUIVMap, __clsUIVMap_Event
     {
         
         ///<summary>

@@ -158,7 +158,7 @@ namespace UIView32
 		{
 			// Runs the finalizer's cleanup directly, then keeps the collector from running it
 			// again.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

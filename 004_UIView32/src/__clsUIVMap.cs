@@ -30,14 +30,12 @@ namespace UIView32
     /// Hidden from COM because it exists only for managed subscribers of MapHasChanged.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __clsUIVMap_MapHasChangedEventHandler();
     
     /// <summary>
     /// Same shape as MapHasChanged's handler; both events carry no arguments.
     /// </summary>
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     public delegate void __clsUIVMap_MapRedrawnEventHandler();
 }
 

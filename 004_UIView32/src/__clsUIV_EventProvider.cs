@@ -699,7 +699,7 @@ namespace UIView32
 		{
 			// Runs the finalizer's cleanup directly, then keeps the collector from running it a
 			// second time.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}
