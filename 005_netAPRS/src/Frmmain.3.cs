@@ -87,7 +87,7 @@ namespace netAPRS
             if (setup.boolInterfaceUIViewStartup)
                 mnuServUIView_Click(null, null);
 
-            if (setup.boolInterfaceOziDecay)
+            if (setup.boolInterfaceOziDecayStartup)
                 mnuInterfaceOziDecay_Click(null, null);
 
             if (setup.boolInterfaceOziAutoTrailMoving)
@@ -165,8 +165,8 @@ namespace netAPRS
             if (lat == 0 & lon == 0)
                 return MapDoubleClickCallback;
 
-            txtLat.Text = Conversions.ToString(lat);
-            txtLon.Text = Conversions.ToString(lon);
+            txtOziLat.Text = Conversions.ToString(lat);
+            txtOziLon.Text = Conversions.ToString(lon);
             System.Drawing.Point t = Cursor.Position;
             System.Drawing.Point point = new System.Drawing.Point(t.X - this.Left, t.Y - this.Top - tcpServerConnectionTextCount);
             mnuPopup.Show(this, point);
@@ -231,6 +231,10 @@ namespace netAPRS
                         tcp.ReceiveBufferSize = 1024;
                         tcp.Connect(tcp0ServerAddr, tcp0ServerPort);
                         tcp.BeginReceive(marData);
+                        if (Strings.Len(setup.strOutgoingServerLogin) > 0)
+                            tcp.Send(setup.strOutgoingServerLogin + "\r\n");
+                        if (Strings.Len(setup.strOutgoingServerConnectString) > 0)
+                            tcp.Send(setup.strOutgoingServerConnectString + "\r\n");
                     }
                     catch (Exception ex)
                     {

@@ -16,6 +16,21 @@ namespace netAPRS
         private UIView32.clsUIV devUIVIEW
         {
             get { return this._devUIVIEW; }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            set
+            {
+                if (this._devUIVIEW != null)
+                {
+                    this._devUIVIEW.DataAvailable -= new UIView32.__clsUIV_DataAvailableEventHandler(this.devUIVIEW_DataAvailable);
+                    this._devUIVIEW.UIView32IsClosing -= new UIView32.__clsUIV_UIView32IsClosingEventHandler(this.devUIVIEW_UIView32IsClosing);
+                }
+                this._devUIVIEW = value;
+                if (this._devUIVIEW != null)
+                {
+                    this._devUIVIEW.DataAvailable += new UIView32.__clsUIV_DataAvailableEventHandler(this.devUIVIEW_DataAvailable);
+                    this._devUIVIEW.UIView32IsClosing += new UIView32.__clsUIV_UIView32IsClosingEventHandler(this.devUIVIEW_UIView32IsClosing);
+                }
+            }
         }
         private StormSource.Gps.Receiver GPS
         {

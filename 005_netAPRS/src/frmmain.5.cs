@@ -127,7 +127,7 @@ namespace netAPRS
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolInterfaceOziStartup", Conversions.ToString(setup.boolInterfaceOziStartup));
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolInterfaceMapPointStartup", Conversions.ToString(setup.boolInterfaceMapPointStartup));
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolInterfaceUIViewStartup", Conversions.ToString(setup.boolInterfaceUIViewStartup));
-			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolInterfaceOziDecayStartup ", Conversions.ToString(setup.boolInterfaceOziDecayStartup));
+			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolInterfaceOziDecayStartup", Conversions.ToString(setup.boolInterfaceOziDecayStartup));
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolInterfaceOziOntop", Conversions.ToString(setup.boolInterfaceOziOntop));
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolInterfaceOziAutoTrailMoving", Conversions.ToString(setup.boolInterfaceOziAutoTrailMoving));
 			
@@ -178,11 +178,11 @@ namespace netAPRS
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolShowDatabase", Conversions.ToString(setup.boolShowDatabase));
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolShowUploadMonitored", Conversions.ToString(setup.boolShowUploadMonitored));
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolShowTranslated", Conversions.ToString(setup.boolShowTranslated));
-			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolShowTranslated", Conversions.ToString(setup.boolShowLogDatabase));
+			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolShowLogDatabase", Conversions.ToString(setup.boolShowLogDatabase));
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolShowInterface", Conversions.ToString(setup.boolShowInterface));
 
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolUIShowPos", Conversions.ToString(setup.boolUIShowPos));
-			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolShowTraboolUIShowWxnslated", Conversions.ToString(setup.boolUIShowWx));
+			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolUIShowWx", Conversions.ToString(setup.boolUIShowWx));
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolUIShowObjs", Conversions.ToString(setup.boolUIShowObjs));
 			Interaction.SaveSetting("NetAPRS", "NetAPRS", "boolUIShowMsgs", Conversions.ToString(setup.boolUIShowMsgs));
 			

@@ -8,7 +8,6 @@ using System.Net.Mime;
 using System.Windows.Forms;
 using MapPoint;
 using FarPoint.Win.Spread;
-using netAPRS.ExcelIO;
 using FarPoint.Win;
 using netAPRS;
 
@@ -51,7 +50,7 @@ namespace netAPRS
           result.dblGeoFilterLat2 = System.Convert.ToDouble(Interaction.GetSetting("NetAPRS", "NetAPRS", "dblGeoFilterLat2", System.Convert.ToString(setup.dblGeoFilterLat2)));
           result.dblGeoFilterLon2 = System.Convert.ToDouble(Interaction.GetSetting("NetAPRS", "NetAPRS", "dblGeoFilterLon2", System.Convert.ToString(setup.dblGeoFilterLon2)));
           result.dblGeoFilterLon1 = System.Convert.ToDouble(Interaction.GetSetting("NetAPRS", "NetAPRS", "dblGeoFilterLon1", System.Convert.ToString(setup.dblGeoFilterLon1)));
-          result.boolStateAutosave = System.Convert.ToString(cbl(Interaction.GetSetting("NetAPRS", "NetAPRS", "boolDecayAutoStart", setup.boolStateAutosave)));
+          result.boolStateAutosave = System.Convert.ToString(cbl(Interaction.GetSetting("NetAPRS", "NetAPRS", "boolStateAutosave", setup.boolStateAutosave)));
           result.strStateFilename = Interaction.GetSetting("NetAPRS", "NetAPRS", "strStateFilename", setup.strStateFilename);
           result.boolStateAutoload = cbl(Interaction.GetSetting("NetAPRS", "NetAPRS", "boolStateAutoload", System.Convert.ToString(setup.boolStateAutoload)));
           result.strDatabaseFilename = Interaction.GetSetting("NetAPRS", "NetAPRS", "strDatabaseFilename", setup.strDatabaseFilename);

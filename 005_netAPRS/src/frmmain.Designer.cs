@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using CallsignTranslation;
 using FarPoint.Win;
 using FarPoint.Win.Spread;
 using FarPoint.Win.Spread.CellType;
