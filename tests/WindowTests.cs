@@ -1,0 +1,40 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace netAPRS.Tests
+{
+    public class WindowTests
+    {
+        [Fact]
+        public void TheWindowStartsWithItsMenusTabsAndPorts()
+        {
+            using (var w = new Window())
+            {
+                Assert.True(w.Form.Visible);
+                Assert.Equal(new[] { "File", "Services", "GUI", "Interfaces", "Help" }, w.Form.Menu.MenuItems.Cast<MenuItem>().Select(m => m.Text));
+                Assert.Equal(8, w.Form.tabMain.TabPages.Count);
+                Assert.Equal(new[] { "0: Monitor", "1: Gui" }, w.Form.lstPorts.Items.Cast<string>());
+                Assert.True(w.Form.cron.Enabled);
+                Assert.All(Enumerable.Range(0, 10), row => Assert.Equal("", w.Form.FpTCPAPRSServerSpread.ActiveSheet.Cells[row, 1].Text));
+            }
+        }
+
+        [Fact]
+        public void ACallsignChangedInSetupIsSavedAndReadBack()
+        {
+            using (var w = new Window("strStationCallsign", "N0CALL"))
+            {
+                var setupForm = new frmSetup(w.Form.setup, w.Form);
+                setupForm.Show();
+                var group = setupForm.lblCallsign.Parent;
+                var box = (TextBox)group.Controls[group.Controls.IndexOf(setupForm.lblCallsign) + 1];
+                Assert.Equal("N0CALL", box.Text);
+                box.Text = "VK2ABC-9";
+                setupForm.btnOK.PerformClick();
+                Assert.Equal("VK2ABC-9", w.Form.setup.strStationCallsign);
+                Assert.Equal("VK2ABC-9", w.Form.getApplicationSettings().strStationCallsign);
+            }
+        }
+    }
+}
