@@ -7,4 +7,4 @@ dotnet build netAPRS.slnx -nologo -v quiet
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 export HOME="$(mktemp -d)" MONO_IOMAP=all
 trap 'rm -rf "$HOME"' EXIT
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/netAPRS.Tests.dll -noshadow -parallel none "$@"
+xvfb-run -a mono --debug "$runner" tests/bin/Debug/net48/netAPRS.Tests.dll -noshadow -parallel none "$@"

@@ -87,6 +87,7 @@ namespace netAPRS
                 {
                     gpsTimedOut = false;
                     line = "";
+                    GPSdata = ""; un = ""; cdsdata = "";
                     gpsbuffer = e.Tcp.Stream.Read("\r\n", 5000, ref gpsTimedOut);
                     // readline times out at 5 seconds
 
