@@ -27,7 +27,7 @@ namespace netAPRS.Tests
 
                     w.Form.mnuGUIdatabase.PerformClick();
                     var gui = w.Form.devDatabaseGui;
-                    Assert.Equal(database + ": 1 positions", gui.lblDatabaseState.Text);
+                    Assert.Equal(database + ": 1 positions", gui.lblDatabaseStateValue.Text);
                     gui.txtTrackCall.Text = "VK2ABC";
                     gui.cmdTrackCall.PerformClick();
                     Assert.Single(gui.lstResults.Items);

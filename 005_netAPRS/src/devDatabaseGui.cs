@@ -8,6 +8,7 @@ namespace netAPRS
     public class devDatabaseGui : Form
     {
         public Label lblDatabaseState, lblDatabaseStart, lblDatabaseStop, lblTrackStations;
+        internal Label lblDatabaseStateValue;
         public Button cmdGrabLatestPositions, cmdTrackAll, cmdTrackCall, cmdGenList;
         internal DateTimePicker dtpStart, dtpStop;
         internal TextBox txtTrackCall;
@@ -21,9 +22,10 @@ namespace netAPRS
             Text = "Database";
             ClientSize = new Size(520, 420);
             var bar = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 118 };
-            lblDatabaseState = new Label { AutoSize = true };
-            bar.Controls.Add(lblDatabaseState);
-            bar.SetFlowBreak(lblDatabaseState, true);
+            lblDatabaseState = Caption(bar, "State");
+            lblDatabaseStateValue = new Label { AutoSize = true, Margin = new Padding(3, 6, 3, 0) };
+            bar.Controls.Add(lblDatabaseStateValue);
+            bar.SetFlowBreak(lblDatabaseStateValue, true);
             lblDatabaseStart = Caption(bar, "Start");
             dtpStart = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = "yyyy-MM-dd HH:mm", Width = 140, Value = DateTime.Now.AddDays(-1) };
             bar.Controls.Add(dtpStart);
@@ -45,11 +47,11 @@ namespace netAPRS
             try
             {
                 database = new devDatabase(filename);
-                lblDatabaseState.Text = filename + ": " + database.Count() + " positions";
+                lblDatabaseStateValue.Text = filename + ": " + database.Count() + " positions";
             }
             catch (Exception ex)
             {
-                lblDatabaseState.Text = filename + ": " + ex.Message;
+                lblDatabaseStateValue.Text = filename + ": " + ex.Message;
                 foreach (Button b in new[] { cmdGrabLatestPositions, cmdTrackAll, cmdTrackCall, cmdGenList }) b.Enabled = false;
             }
         }
