@@ -11,6 +11,8 @@ namespace netAPRS
         static void Main()
         {
             Application.EnableVisualStyles();
+            // A service that fails (a COM host program Mono cannot load, say) reports it and the window goes on.
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.Message, "netAPRS", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             Application.Run(new frmmain());
         }
     }

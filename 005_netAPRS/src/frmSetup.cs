@@ -74,8 +74,9 @@ namespace netAPRS
 
             grpGPS = Group(page, "Station and GPS");
             lblCallsign = Field("Callsign", "strStationCallsign");
-            lblLanguage = Field("Language", null);
-            cboLanguage = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 150 };
+            lblLanguage = new Label { Text = "Language", Width = 150, Margin = new Padding(3, 6, 3, 0) };
+            group.Controls.Add(lblLanguage);
+            cboLanguage = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 230 };
             cboLanguage.Items.AddRange(new object[] { "English", "Aussie", "Italian", "French", "Aramaic" });
             cboLanguage.SelectedItem = setup.strLanguage;
             if (cboLanguage.SelectedIndex < 0) cboLanguage.SelectedIndex = 0;
