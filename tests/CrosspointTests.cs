@@ -48,6 +48,8 @@ namespace netAPRS.Tests
         [InlineData("N0CALL>APRS,WIDE1-1:@092345z4903.50N/07201.75W-Test", 49.058333, -72.029167, 0, 0, 0, "N0CALL")]
         [InlineData("N0CALL>APRS:;LEADER   *092345z4903.50N/07201.75W>", 49.058333, -72.029167, 0, 0, 0, "LEADER")]
         [InlineData("N0CALL>APRS:$GPRMC,123519,A,4807.038,N,01131.000,E,022.4,084.4,230394,003.1,W", 48.1173, 11.516667, 84.4, 22.4, 0, "N0CALL")]
+        [InlineData("N0CALL>APRS:!/5L!!<*e7>7P[", 49.5, -72.75, 88, 36.2, 0, "N0CALL")]
+        [InlineData("N0CALL>APRS:/092345z/5L!!<*e7OS]Sballoon", 49.5, -72.75, 0, 0, 10004.5, "N0CALL")]
         public void EachPositionFormatDecodes(string line, double lat, double lon, double course, double speed, double altitude, string name)
         {
             var d = new APRSdecoded(line);
@@ -67,6 +69,8 @@ namespace netAPRS.Tests
             Assert.False(d.HasPosition);
             Assert.Equal("WIDE2-2", d.Path);
             Assert.False(new APRSdecoded("N0CALL>APRS:!49XX.50N/07201.75W-").HasPosition);
+            Assert.False(new APRSdecoded("N0CALL>APRS:!/5L!!<*e7>7P").HasPosition);
+            Assert.False(new APRSdecoded("N0CALL>APRS:$GPRMC,123519,V,4807.038,N,01131.000,E,022.4,084.4,230394,003.1,W").HasPosition);
             using (var w = new Window())
             {
                 w.Form.crosspoint.Submit(w.Form.portGui, "garbage without header");

@@ -32,7 +32,7 @@ namespace netAPRS.Tests
                     gui.cmdTrackCall.PerformClick();
                     Assert.Single(gui.lstResults.Items);
                     Assert.StartsWith("VK2ABC ", (string)gui.lstResults.Items[0]);
-                    Assert.Contains(" -33.8583", (string)gui.lstResults.Items[0]);
+                    Assert.Contains(" -33.858333333", (string)gui.lstResults.Items[0]);
                     gui.dtpStart.Value = DateTime.Now.AddHours(1);
                     gui.dtpStop.Value = DateTime.Now.AddHours(2);
                     gui.cmdTrackAll.PerformClick();
@@ -48,11 +48,26 @@ namespace netAPRS.Tests
                     w.Form.mnuGUIdatabase.PerformClick();
                     w.Form.devDatabaseGui.cmdGrabLatestPositions.PerformClick();
                     Assert.StartsWith("-33.858333", w.Master("VK2ABC", Crosspoint.colLat));
+                    Assert.Empty(w.Monitor);
                 }
             }
             finally
             {
                 Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void ALogThatCannotBeWrittenIsReportedAndStaysOff()
+        {
+            string log = Path.Combine(Path.GetTempPath(), "missing" + Guid.NewGuid().ToString("N"), "netAPRS.log");
+            using (var w = new Window("strDebugLogFilename", log))
+            {
+                w.Form.mnuServLog.PerformClick();
+                Assert.False(w.Form.mnuServLog.Checked);
+                Assert.Single(w.Messages);
+                w.Form.crosspoint.Submit(w.Form.portGui, Position);
+                Assert.False(File.Exists(log));
             }
         }
     }

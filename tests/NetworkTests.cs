@@ -21,6 +21,13 @@ namespace netAPRS.Tests
                     peer.Send("# server banner\r\n" + Position + "\r\n");
                     Assert.True(Window.Until(() => w.Monitor.Contains("::" + w.Form.portAPRS + "::" + Position)));
                     Assert.Equal("-33.8583333333333", w.Master("VK2ABC", Crosspoint.colLat).Substring(0, 17));
+
+                    // Two lines in one read are submitted once each; a line split by the reads arrives whole.
+                    peer.Send("VE2ABC>APRS:!4903.50N/07201.75W-a\r\nVE2DEF>APRS:!4530.00N/07330.00W-b\r\nV");
+                    Assert.True(Window.Until(() => w.Monitor.Any(l => l.Contains("VE2DEF"))));
+                    peer.Send("E2GHI>APRS:!4530.00N/07330.00W-c\r\n");
+                    Assert.True(Window.Until(() => w.Monitor.Any(l => l.EndsWith("::VE2GHI>APRS:!4530.00N/07330.00W-c"))));
+                    Assert.Single(w.Monitor, l => l.Contains("VE2DEF"));
                 }
                 w.Form.mnuServAPRSServ.PerformClick();
                 Assert.False(w.Form.tcpAPRS.Connected);

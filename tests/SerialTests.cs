@@ -75,7 +75,7 @@ namespace netAPRS.Tests
             using (var w = new Window("intGPSport", "6", "intNMEAComPort", "6", "intNMEAComSpeed", "4800"))
             {
                 w.Form.mnuServGPS.PerformClick();
-                pty.Write("$GPRMC,123519,A,3351.500,S,15112.250,W,022.4,084.4,230394,003.1,W*6A\r\n".Select(c => (byte)c).ToArray());
+                pty.Write("$GPRMC,123519,A,3351.500,S,15112.250,W,022.4,084.4,230394,003.1,W*67\r\n".Select(c => (byte)c).ToArray());
                 Assert.True(Window.Until(() => w.Form.NMEAline.Text.Length > 0));
                 Assert.StartsWith("-33.85833", w.Form.txtLat.Text);
                 Assert.StartsWith("-151.20416", w.Form.txtLon.Text);

@@ -5,8 +5,8 @@ namespace netAPRSlib
 {
     /// <summary>
     /// One APRS line "FROM>TO,PATH:payload", decoded once by the crosspoint for every port.
-    /// Positions are read from uncompressed reports (! = / @), objects (;) and NMEA $GPRMC
-    /// payloads; a line that is not one of these keeps HasPosition false.
+    /// Positions are read from uncompressed and compressed reports (! = / @), objects (;) and
+    /// NMEA $GPRMC payloads with a fix; a line that is not one of these keeps HasPosition false.
     /// </summary>
     public class APRSdecoded
     {
@@ -52,6 +52,10 @@ namespace netAPRSlib
             {
                 HasPosition = false;
             }
+            catch (IndexOutOfRangeException)
+            {
+                HasPosition = false;
+            }
         }
 
         private void Decode()
@@ -80,6 +84,11 @@ namespace netAPRSlib
         /// <summary>"DDMM.hhN" table "DDDMM.hhE" code, then course/speed and comment.</summary>
         private void Position(string p)
         {
+            if (!char.IsDigit(p[0]))
+            {
+                Compressed(p);
+                return;
+            }
             Lat = Degrees(p.Substring(0, 7), 2, p[7], 'S');
             SymbolTable = p.Substring(8, 1);
             Lon = Degrees(p.Substring(9, 8), 3, p[17], 'W');
@@ -100,10 +109,41 @@ namespace netAPRSlib
             }
         }
 
-        /// <summary>$GPRMC,time,status,lat,N/S,lon,E/W,knots,course,date,...</summary>
+        /// <summary>Table, base-91 "YYYY" "XXXX", code, then "cs" and the compression type that
+        /// says whether cs is course/speed or altitude; the comment follows.</summary>
+        private void Compressed(string p)
+        {
+            SymbolTable = p[0] >= 'a' && p[0] <= 'j' ? ((char)(p[0] - 'a' + '0')).ToString() : p.Substring(0, 1);
+            Lat = 90 - Base91(p.Substring(1, 4)) / 380926d;
+            Lon = -180 + Base91(p.Substring(5, 4)) / 190463d;
+            SymbolCode = p.Substring(9, 1);
+            char c = p[10], s = p[11];
+            if (c != ' ' && ((p[12] - 33) & 0x18) == 0x10)
+                Altitude = Math.Pow(1.002, (c - 33) * 91 + (s - 33));
+            else if (c >= '!' && c <= 'z')
+            {
+                Course = (c - 33) * 4;
+                Speed = Math.Pow(1.08, s - 33) - 1;
+            }
+            HasPosition = true;
+            Comment = p.Substring(13);
+        }
+
+        private static int Base91(string text)
+        {
+            int value = 0;
+            foreach (char digit in text)
+            {
+                if (digit < '!' || digit > '{') throw new FormatException("base 91 " + digit);
+                value = value * 91 + (digit - 33);
+            }
+            return value;
+        }
+
+        /// <summary>$GPRMC,time,status,lat,N/S,lon,E/W,knots,course,date,...; status V is no fix.</summary>
         private void Rmc(string[] f)
         {
-            if (f.Length < 9 || f[3].Length < 4 || f[5].Length < 5) return;
+            if (f.Length < 9 || f[2] == "V" || f[3].Length < 4 || f[5].Length < 5) return;
             Lat = Degrees(f[3], 2, f[4].Length > 0 ? f[4][0] : 'N', 'S');
             Lon = Degrees(f[5], 3, f[6].Length > 0 ? f[6][0] : 'E', 'W');
             if (f[7].Length > 0) Speed = Number(f[7]);

@@ -337,10 +337,10 @@ namespace netAPRS
                 else
                 {
                     // get ride of leading cr.
-                    sb = Strings.Mid(tcpAPRS_InputText, 2);
+                    sb = "";
                 }
 
-                if ((Strings.Len(tcpAPRS_InputText) > q + 1))
+                if ((Strings.Len(tcpAPRS_InputText) > q))
                 {
                     // gets rid of the rest of the line.
                     tcpAPRS_InputText = Strings.Mid(tcpAPRS_InputText, q + 1);

@@ -71,7 +71,8 @@ namespace netAPRS
                 while (reader.Read())
                 {
                     var fields = new string[reader.FieldCount];
-                    for (int i = 0; i < fields.Length; i++) fields[i] = Convert.ToString(reader.GetValue(i), CultureInfo.InvariantCulture);
+                    // The provider hands REAL columns back as float: read them as the doubles they hold.
+                    for (int i = 0; i < fields.Length; i++) fields[i] = Convert.ToString(reader.GetValue(i) is float ? reader.GetDouble(i) : reader.GetValue(i), CultureInfo.InvariantCulture);
                     rows.Add(string.Join(" ", fields));
                 }
             return rows;

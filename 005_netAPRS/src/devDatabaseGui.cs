@@ -80,7 +80,7 @@ namespace netAPRS
         /// <summary>Puts each stored station's latest position into the station lists.</summary>
         internal void GrabLatest()
         {
-            foreach (string line in database.Latest()) main.crosspoint.Submit(main.portGui, line);
+            foreach (string line in database.Latest()) main.crosspoint.DevGui_SendOut(main.portGui, line, new netAPRSlib.APRSdecoded(line));
         }
 
         /// <summary>Closing hides the window; GUI › Database shows it again.</summary>

@@ -99,7 +99,9 @@ namespace netAPRS
             grpIncoming = Group(page, "Incoming");
             chkHubDumpHistory = Check("Dump history to hub clients", "boolIncomingServerDumpHistory");
             chkAutoHUBlisten = Check("Hub listens at start", "boolIncomingServerAutoStart");
+            Field("Hub port", "intIncomingHubport");
             chkAutoGPRSListen = Check("GPRS listens at start", "boolIncomingGPRSAutoStart");
+            Field("GPRS port", "intIncomingGPRSport");
             chkAutoNetGPSListen = Check("NetGPS listens at start", "boolIncomingNetGPSAutoStart");
             chkCallsignTranslation = Check("Translate callsigns", "boolCallsignTranslate");
             lblIPaddress = Field("IP address / port", null);
@@ -205,12 +207,22 @@ namespace netAPRS
             Controls.Add(buttons);
             AcceptButton = btnOK;
             CancelButton = btnCancel;
+            // Each group is as tall as its rows.
+            Load += (s, e) =>
+            {
+                foreach (Control box in page.Controls)
+                {
+                    Control rows = box.Controls[0];
+                    rows.Height = rows.GetPreferredSize(new Size(rows.Width, 0)).Height;
+                    box.Height = rows.Bottom + 4;
+                }
+            };
         }
 
         private GroupBox Group(Control page, string text)
         {
-            var box = new GroupBox { Text = text, Width = 420, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink };
-            group = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, Width = 410, MaximumSize = new Size(410, 0) };
+            var box = new GroupBox { Text = text, Width = 420 };
+            group = new FlowLayoutPanel { Location = new Point(3, 16), Width = 410 };
             box.Controls.Add(group);
             page.Controls.Add(box);
             return box;

@@ -261,10 +261,10 @@ namespace netAPRS
 							FpTCPAPRSServerSpread.ActiveSheet.ColumnHeader.Columns[1].Label = Mytext;
 							break;
 						case "RemotePort":
-							FpTCPAPRSServerSpread.ActiveSheet.ColumnHeader.Columns[3].Label = Mytext;
+							FpTCPAPRSServerSpread.ActiveSheet.ColumnHeader.Columns[2].Label = Mytext;
 							break;
 						case "RemoteAddress":
-							FpTCPAPRSServerSpread.ActiveSheet.ColumnHeader.Columns[2].Label = Mytext;
+							FpTCPAPRSServerSpread.ActiveSheet.ColumnHeader.Columns[3].Label = Mytext;
 							break;
 						case "StreamID":
 							FpTCPAPRSServerSpread.ActiveSheet.ColumnHeader.Columns[4].Label = Mytext;

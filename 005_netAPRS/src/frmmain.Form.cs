@@ -65,6 +65,7 @@ namespace netAPRS
         {
             for (int i = 0; i < tcpServerConnectionText.Length; i++) tcpServerConnectionText[i] = "NULL";
             string data = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
+            Directory.CreateDirectory(data);
             setup.strDebugLogFilename = Path.Combine(data, "netAPRS.log");
             setup.strDatabaseFilename = Path.Combine(data, "netAPRS.db");
             setup.intNMEAComSpeed = 4800;

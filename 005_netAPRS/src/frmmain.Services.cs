@@ -85,6 +85,15 @@ namespace netAPRS
                 crosspoint.closePort(portLog);
                 return;
             }
+            try
+            {
+                File.AppendAllText(setup.strDebugLogFilename, "");
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox("Log " + setup.strDebugLogFilename + ": " + ex.Message, MsgBoxStyle.Exclamation);
+                return;
+            }
             mnuServLog.Checked = true;
             portLog = crosspoint.NewPort(Crosspoint.devices.devLog, new Crosspoint.DeviceDelegate(DevLog_SendOut));
             crosspoint.CrosspointEnable(-1, portLog, true);

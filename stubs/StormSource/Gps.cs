@@ -95,15 +95,23 @@ namespace StormSource.Gps
             }
         }
 
-        /// <summary>Takes a valid $GPRMC sentence: time, status A, lat, N/S, lon, E/W, knots, course, date.</summary>
+        /// <summary>Takes a valid $GPRMC sentence: time, status A, lat, N/S, lon, E/W, knots, course, date;
+        /// one whose checksum does not match, or whose position is not numbers, is no fix.</summary>
         private void Parse(string sentence)
         {
             int star = sentence.IndexOf('*');
-            if (star >= 0) sentence = sentence.Substring(0, star);
+            if (star >= 0)
+            {
+                int sum = 0;
+                for (int i = sentence.IndexOf('$') + 1; i < star; i++) sum ^= sentence[i];
+                if (!string.Equals(sentence.Substring(star + 1).Trim(), sum.ToString("X2"), StringComparison.OrdinalIgnoreCase)) return;
+                sentence = sentence.Substring(0, star);
+            }
             string[] f = sentence.Split(',');
-            if (f.Length < 10 || !f[0].EndsWith("RMC") || f[2] != "A") return;
-            double lat = Degrees(f[3], 2) * (f[4] == "S" ? -1 : 1);
-            double lon = Degrees(f[5], 3) * (f[6] == "W" ? -1 : 1);
+            double lat, lon;
+            if (f.Length < 10 || !f[0].EndsWith("RMC") || f[2] != "A" || !Degrees(f[3], 2, out lat) || !Degrees(f[5], 3, out lon)) return;
+            lat *= f[4] == "S" ? -1 : 1;
+            lon *= f[6] == "W" ? -1 : 1;
             DateTime utc;
             if (DateTime.TryParseExact(f[9] + f[1].Split('.')[0], "ddMMyyHHmmss", CultureInfo.InvariantCulture, DateTimeStyles.AdjustToUniversal | DateTimeStyles.AssumeUniversal, out utc))
                 UtcDateTime = utc;
@@ -119,10 +127,17 @@ namespace StormSource.Gps
             return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out value) ? value : 0;
         }
 
-        private static double Degrees(string text, int degreeDigits)
+        /// <summary>"DDMM.mmm" (degreeDigits 2) or "DDDMM.mmm" (3) as decimal degrees.</summary>
+        private static bool Degrees(string text, int degreeDigits, out double value)
         {
-            if (text.Length < degreeDigits) return 0;
-            return Number(text.Substring(0, degreeDigits)) + Number(text.Substring(degreeDigits)) / 60;
+            double degrees, minutes;
+            value = 0;
+            if (text.Length <= degreeDigits
+                || !double.TryParse(text.Substring(0, degreeDigits), NumberStyles.None, CultureInfo.InvariantCulture, out degrees)
+                || !double.TryParse(text.Substring(degreeDigits), NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture, out minutes))
+                return false;
+            value = degrees + minutes / 60;
+            return true;
         }
     }
 }
