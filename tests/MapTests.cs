@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using System.Text;
 using Xunit;
 
 namespace netAPRS.Tests
@@ -10,20 +9,20 @@ namespace netAPRS.Tests
     {
         // The map's part, played through the OziExplorer stand-in.
         [DllImport("OziAPI")] private static extern int oziStubWaypointCount();
-        [DllImport("OziAPI")] private static extern int oziStubWaypoint(int id, StringBuilder name, int size, out double lat, out double lon, out int symbol);
+        [DllImport("OziAPI")] private static extern int oziStubWaypoint(string name, out double lat, out double lon, out int symbol);
         [DllImport("OziAPI")] private static extern int oziStubMovingMap(double lat, double lon, double speed, double course, double magvar, double altitude);
         [DllImport("OziAPI")] private static extern int oziStubDoubleClick(int x, int y, double lat, double lon);
 
-        private static int Symbol(string id)
+        private static double[] Waypoint(string name)
         {
             double lat, lon;
             int symbol;
-            Assert.Equal(0, oziStubWaypoint(Convert.ToInt32(id), new StringBuilder(64), 64, out lat, out lon, out symbol));
-            return symbol;
+            Assert.Equal(0, oziStubWaypoint(name, out lat, out lon, out symbol));
+            return new[] { lat, lon, symbol };
         }
 
         [Fact]
-        public void OziKeepsAWaypointAStationDecaysAndClearsThem()
+        public void OziKeepsAWaypointAStationMovesItLeavesATrailDecaysClearsAndSyncs()
         {
             using (var w = new Window())
             {
@@ -31,24 +30,25 @@ namespace netAPRS.Tests
                 w.Form.crosspoint.Submit(w.Form.portGui, "OLD>APRS:!3351.50S/15112.25E>");
                 w.Form.mnuServOzi.PerformClick();
                 Assert.True(w.Form.mnuServOzi.Checked);
-                w.Form.crosspoint.Submit(w.Form.portGui, "NEW>APRS:!3352.50S/15113.25E>");
-                Assert.Equal(before + 2, oziStubWaypointCount());
-                var name = new StringBuilder(64);
-                double lat, lon;
-                int symbol;
-                Assert.Equal(0, oziStubWaypoint(Convert.ToInt32(w.Master("NEW", Crosspoint.colOziID)), name, 64, out lat, out lon, out symbol));
-                Assert.Equal("NEW", name.ToString());
-                Assert.Equal(-33.875, lat, 6);
+                w.Form.mnuInterfaceOziAutoTrail.PerformClick();
+                w.Form.crosspoint.Submit(w.Form.portGui, "NEW>APRS:!3352.50S/15113.25E>090/010");
+                w.Form.crosspoint.Submit(w.Form.portGui, "NEW>APRS:!3353.50S/15113.25E>090/010");
+                Assert.Equal(before + 3, oziStubWaypointCount());
+                Assert.Equal(-33.891667, Waypoint("NEW")[0], 6);
+                Assert.Equal(-33.875, Waypoint("NEW-1")[0], 6);
 
                 w.Form.FpDevGuiMaster.ActiveSheet.Cells[w.Row("OLD"), Crosspoint.colUpdated].Text = Convert.ToString(DateTime.Now.AddHours(-1));
                 w.Form.crosspoint.DevGui_DecayIcons();
                 Assert.Equal("STALE", w.Master("OLD", Crosspoint.colStale));
                 Assert.Equal("", w.Master("NEW", Crosspoint.colStale));
-                Assert.NotEqual(Symbol(w.Master("NEW", Crosspoint.colOziID)), Symbol(w.Master("OLD", Crosspoint.colOziID)));
+                Assert.NotEqual(Waypoint("NEW")[2], Waypoint("OLD")[2]);
 
                 w.Form.mnuInterfacesOziClear.PerformClick();
-                Assert.Equal(before, oziStubWaypointCount());
+                Assert.Equal(0, oziStubWaypointCount());
                 Assert.Equal("", w.Master("NEW", Crosspoint.colOziID));
+                w.Form.mnuInterfacesOziSync.PerformClick();
+                Assert.Equal(2, oziStubWaypointCount());
+                Assert.Equal(151.220833, Waypoint("NEW")[1], 6);
             }
         }
 
@@ -68,6 +68,9 @@ namespace netAPRS.Tests
                 Assert.Equal(0, oziStubDoubleClick(5, 5, -34.25, 150.5));
                 Assert.Equal(1, w.Popups);
                 Assert.Equal("-34.25", w.Form.txtOziLat.Text);
+                w.Form.mnuServOzi.PerformClick();
+                Assert.Equal(-1, oziStubDoubleClick(5, 5, -35, 150));
+                Assert.Equal(1, w.Popups);
                 w.Form.mnuInterfaceOziGetGPS.PerformClick();
                 Assert.Equal(-1, oziStubMovingMap(0, 0, 0, 0, 0, 0));
             }

@@ -131,6 +131,7 @@ namespace netAPRS
             {
                 mnuServOzi.Checked = false;
                 setup.boolInterfaceOziConnected = false;
+                netAPRS.devOzi.oziMapDblClickOFF();
             }
             else
             {

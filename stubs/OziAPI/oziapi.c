@@ -24,36 +24,43 @@ int oziGetOziVersion(char **version, int *build)
     return 0;
 }
 
-/* Creates a waypoint and returns its id, or -1 when none is free. */
-int oziCreateWP(const char *name, double lat, double lon, const char *description, int symbol)
+static struct waypoint *find_wp(const char *name)
 {
-    for (int id = 0; id < MAX_WAYPOINTS; id++)
-        if (!waypoints[id].used) {
-            waypoints[id].used = 1;
-            strncpy(waypoints[id].name, name, sizeof waypoints[id].name - 1);
-            strncpy(waypoints[id].description, description, sizeof waypoints[id].description - 1);
-            waypoints[id].lat = lat;
-            waypoints[id].lon = lon;
-            waypoints[id].symbol = symbol;
-            return id;
+    for (int i = 0; i < MAX_WAYPOINTS; i++)
+        if (waypoints[i].used && strcmp(waypoints[i].name, name) == 0) return &waypoints[i];
+    return 0;
+}
+
+/* Creates a waypoint: 0, or -1 when none is free. -1 in the display arguments is OziExplorer's
+ * default and -777 an unknown altitude; the stand-in keeps name, place, symbol and description. */
+int oziCreateWP(char **name, int symbol, double lat, double lon, double altitude, double wpDate,
+                int mapDisplayFormat, int pointerDirection, int garminDisplayFormat, int foreColor, int backColor,
+                int proximityDistance, char **description, int fontSize, int fontStyle, int symbolSize)
+{
+    for (int i = 0; i < MAX_WAYPOINTS; i++)
+        if (!waypoints[i].used) {
+            waypoints[i].used = 1;
+            strncpy(waypoints[i].name, *name, sizeof waypoints[i].name - 1);
+            strncpy(waypoints[i].description, *description, sizeof waypoints[i].description - 1);
+            waypoints[i].lat = lat;
+            waypoints[i].lon = lon;
+            waypoints[i].symbol = symbol;
+            return 0;
         }
     return -1;
 }
 
-int oziChangeWP(int id, double lat, double lon, const char *description, int symbol)
+int oziDeleteWpByName(char **name)
 {
-    if (id < 0 || id >= MAX_WAYPOINTS || !waypoints[id].used) return -1;
-    waypoints[id].lat = lat;
-    waypoints[id].lon = lon;
-    strncpy(waypoints[id].description, description, sizeof waypoints[id].description - 1);
-    waypoints[id].symbol = symbol;
+    struct waypoint *wp = find_wp(*name);
+    if (!wp) return -1;
+    memset(wp, 0, sizeof *wp);
     return 0;
 }
 
-int oziDeleteWP(int id)
+int oziClearWPs(void)
 {
-    if (id < 0 || id >= MAX_WAYPOINTS || !waypoints[id].used) return -1;
-    memset(&waypoints[id], 0, sizeof waypoints[id]);
+    memset(waypoints, 0, sizeof waypoints);
     return 0;
 }
 
@@ -61,7 +68,8 @@ int oziFindMapAtPosition(double lat, double lon) { map_lat = lat; map_lon = lon;
 int oziLoadBestMapAtPosition(double lat, double lon) { map_lat = lat; map_lon = lon; map_best = 1; return 0; }
 int oziSendMMpositionON(mmposition_cb callback) { mmposition = callback; return 0; }
 int oziSendMMpositionOFF(void) { mmposition = 0; return 0; }
-int oziMapDblClickCallback(dblclick_cb callback) { dblclick = callback; return 0; }
+int oziMapDblClickON(dblclick_cb callback) { dblclick = callback; return 0; }
+int oziMapDblClickOFF(void) { dblclick = 0; return 0; }
 
 /* The map's part, for tests. */
 int oziStubWaypointCount(void)
@@ -71,14 +79,13 @@ int oziStubWaypointCount(void)
     return count;
 }
 
-int oziStubWaypoint(int id, char *name, int size, double *lat, double *lon, int *symbol)
+int oziStubWaypoint(const char *name, double *lat, double *lon, int *symbol)
 {
-    if (id < 0 || id >= MAX_WAYPOINTS || !waypoints[id].used) return -1;
-    strncpy(name, waypoints[id].name, size - 1);
-    name[size - 1] = 0;
-    *lat = waypoints[id].lat;
-    *lon = waypoints[id].lon;
-    *symbol = waypoints[id].symbol;
+    struct waypoint *wp = find_wp(name);
+    if (!wp) return -1;
+    *lat = wp->lat;
+    *lon = wp->lon;
+    *symbol = wp->symbol;
     return 0;
 }
 
