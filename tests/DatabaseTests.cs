@@ -58,6 +58,20 @@ namespace netAPRS.Tests
         }
 
         [Fact]
+        public void OfTwoPositionsStoredInOneSecondTheLatestIsTheOneStoredLast()
+        {
+            string file = Path.GetTempFileName();
+            const string Moved = "VK2ABC>APRS:!3310.00S/15010.00E-";
+            var database = new devDatabase(file);
+            DateTime time = DateTime.Now;
+            database.Store(new netAPRSlib.APRSdecoded(Position), Position, time);
+            database.Store(new netAPRSlib.APRSdecoded(Moved), Moved, time);
+            Assert.Equal(new[] { Moved }, database.Latest());
+            database.Close();
+            File.Delete(file);
+        }
+
+        [Fact]
         public void ALogThatCannotBeWrittenIsReportedAndStaysOff()
         {
             string log = Path.Combine(Path.GetTempPath(), "missing" + Guid.NewGuid().ToString("N"), "netAPRS.log");

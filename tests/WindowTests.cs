@@ -21,6 +21,22 @@ namespace netAPRS.Tests
         }
 
         [Fact]
+        public void AServiceThatCannotStartIsReportedAndTheRestOfTheStartGoesOn()
+        {
+            int port = Peer.FreePort();
+            using (var w = new Window("boolIncomingServerAutoStart", "True", "intIncomingHubport", "99999", "boolIncomingGPRSAutoStart", "True", "intIncomingGPRSport", port.ToString()))
+            {
+                Assert.Single(w.Messages);
+                Assert.True(w.Form.cron.Enabled);
+                using (var tracker = Peer.Connect(port))
+                {
+                    tracker.Send("#CONNECT,VK2GPS\r#GPRMC,123519,A,4807.038,N,01131.000,E,022.4,084.4,230394,003.1,W\r");
+                    Assert.True(Window.Until(() => w.Row("VK2GPS") >= 0));
+                }
+            }
+        }
+
+        [Fact]
         public void ACallsignChangedInSetupIsSavedAndReadBack()
         {
             using (var w = new Window("strStationCallsign", "N0CALL"))

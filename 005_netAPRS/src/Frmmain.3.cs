@@ -55,55 +55,55 @@ namespace netAPRS
 
             // Opens devices and ports as necessary.
             if (setup.boolOutgoingServerAutoConnect)
-                mnuServAPRSServ_Click(null, null);
+                StartService(mnuServAPRSServ_Click);
             if (setup.boolAGWPEAutoConnect)
-                mnuServAGWPE_Click(null, null);
+                StartService(mnuServAGWPE_Click);
             if (setup.boolTNCAutoConnect)
-                mnuServTNC_Click(null, null);
+                StartService(mnuServTNC_Click);
             if (setup.boolNMEAAutoStart)
-                mnuServGPS_Click(null, null);
+                StartService(mnuServGPS_Click);
 
             if (setup.boolIncomingServerAutoStart)
-                mnuServHub_Click(null, null);
+                StartService(mnuServHub_Click);
 
             if (setup.boolIncomingGPRSAutoStart)
-                mnuServGPRS_Click(null, null);
+                StartService(mnuServGPRS_Click);
 
             if (setup.boolIncomingNetGPSAutoStart)
-                mnuServNetGPS_Click(null, null);
+                StartService(mnuServNetGPS_Click);
 
             if (Conversions.ToBoolean(setup.boolDebugLogAutoStart))
-                mnuServLog_Click(null, null);
+                StartService(mnuServLog_Click);
 
             if (Conversions.ToBoolean(setup.boolDatabaseAutoStart))
-                mnuServDatabase_Click(null, null);
+                StartService(mnuServDatabase_Click);
 
             if (setup.boolInterfaceOziStartup)
-                mnuServOzi_Click(null, null);
+                StartService(mnuServOzi_Click);
 
             if (setup.boolInterfaceMapPointStartup)
-                mnuServMapPoint_Click(null, null);
+                StartService(mnuServMapPoint_Click);
 
             if (setup.boolInterfaceUIViewStartup)
-                mnuServUIView_Click(null, null);
+                StartService(mnuServUIView_Click);
 
             if (setup.boolInterfaceOziDecayStartup)
-                mnuInterfaceOziDecay_Click(null, null);
+                StartService(mnuInterfaceOziDecay_Click);
 
             if (setup.boolInterfaceOziAutoTrailMoving)
-                mnuInterfaceOziAutoTrail_Click(null, null);
+                StartService(mnuInterfaceOziAutoTrail_Click);
 
             if (setup.boolRinoAutoStart)
-                mnuServRINO_Click(null, null);
+                StartService(mnuServRINO_Click);
 
             if (setup.boolCallsignTranslate)
-                mnuGuiTranslate_Click(null, null);
+                StartService(mnuGuiTranslate_Click);
 
             if (setup.boolGeoFilterAutoStart)
-                mnuGuiGeo_Click(null, null);
+                StartService(mnuGuiGeo_Click);
 
             if (setup.boolInterfaceOziGPS)
-                mnuInterfaceOziGetGPS_Click(null, null);
+                StartService(mnuInterfaceOziGetGPS_Click);
 
             // set menu visibilities
             mnuFile.Visible = setup.boolShowFile;
@@ -135,6 +135,19 @@ namespace netAPRS
             mnuGUIdatabase.Visible = setup.boolShowDatabase;
             mnuGuiMonitored.Visible = setup.boolShowUploadMonitored;
             mnuGuiTranslate.Visible = setup.boolShowTranslated;
+        }
+
+        /// <summary>Starts a service set to start with the program; one that cannot start is reported and the start goes on.</summary>
+        private void StartService(EventHandler start)
+        {
+            try
+            {
+                start(null, null);
+            }
+            catch (Exception ex)
+            {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Exclamation);
+            }
         }
 
         private void tcpAPRS_Start(string server, int port)

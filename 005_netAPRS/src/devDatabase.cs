@@ -53,10 +53,10 @@ namespace netAPRS
                 start.ToString(TimeFormat, CultureInfo.InvariantCulture), stop.ToString(TimeFormat, CultureInfo.InvariantCulture), callsign);
         }
 
-        /// <summary>The line of each station's latest stored position.</summary>
+        /// <summary>The line of each station's position stored last (times are kept to the second, rowids in order of storing).</summary>
         public List<string> Latest()
         {
-            return Rows("SELECT line FROM positions p WHERE time = (SELECT MAX(time) FROM positions q WHERE q.callsign = p.callsign) GROUP BY callsign");
+            return Rows("SELECT line FROM positions p WHERE rowid = (SELECT MAX(rowid) FROM positions q WHERE q.callsign = p.callsign) ORDER BY callsign");
         }
 
         public List<string> Callsigns()

@@ -15,10 +15,12 @@ namespace netAPRS
         internal ListBox lstResults;
         private readonly frmmain main;
         private readonly devDatabase database;
+        private readonly string filename;
 
         public devDatabaseGui(frmmain myMain, string filename)
         {
             main = myMain;
+            this.filename = filename;
             Text = "Database";
             ClientSize = new Size(520, 420);
             var bar = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 118 };
@@ -47,7 +49,6 @@ namespace netAPRS
             try
             {
                 database = new devDatabase(filename);
-                lblDatabaseStateValue.Text = filename + ": " + database.Count() + " positions";
             }
             catch (Exception ex)
             {
@@ -81,6 +82,13 @@ namespace netAPRS
         internal void GrabLatest()
         {
             foreach (string line in database.Latest()) main.crosspoint.DevGui_SendOut(main.portGui, line, new netAPRSlib.APRSdecoded(line));
+        }
+
+        /// <summary>Each showing states the database as it is then.</summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            if (Visible && database != null) lblDatabaseStateValue.Text = filename + ": " + database.Count() + " positions";
+            base.OnVisibleChanged(e);
         }
 
         /// <summary>Closing hides the window; GUI › Database shows it again.</summary>
