@@ -56,7 +56,7 @@ namespace EWAYPOINTLib
 			Monitor.Enter(this);
 			try 
 			{
-				int nEventSinkCount = m_aEventSinkHelpers.Count;
+				int nEventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nEventSinkCount; i++) 
 				{
 					_IeWaypointEvents_SinkHelper tmp = (_IeWaypointEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -110,7 +110,7 @@ namespace EWAYPOINTLib
 			Monitor.Enter(this);
 			try 
 			{
-				int nEventSinkCount = m_aEventSinkHelpers.Count;
+				int nEventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nEventSinkCount; i++) 
 				{
 					_IeWaypointEvents_SinkHelper tmp = (_IeWaypointEvents_SinkHelper)m_aEventSinkHelpers[i];
@@ -159,7 +159,7 @@ namespace EWAYPOINTLib
 			Monitor.Enter(this);
 			try 
 			{
-				int nEventSinkCount = m_aEventSinkHelpers.Count;
+				int nEventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nEventSinkCount; i++) 
 				{
 					_IeWaypointEvents_SinkHelper tmp = (_IeWaypointEvents_SinkHelper)m_aEventSinkHelpers[i];

@@ -5,9 +5,16 @@ namespace UIView32
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    /// <summary>The members of clsUIV___v12 that _clsUIV lacks, and the source interface's events.</summary>
+    /// <summary>The members of clsUIV___v12 that _clsUIV lacks, the interfaces' slots of members
+    /// the type library does not show, and the source interface's events.</summary>
     public partial class clsUIVClass
     {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void _VtblGap1_1();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void _VtblGap2_1();
+
         [DispId(1745027081)]
         public virtual extern string GetNotifyList { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1745027081)] [return: MarshalAs(UnmanagedType.BStr)] get; }
 

@@ -112,6 +112,7 @@ namespace UIView32
         bool AddAlias([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strAlias, [In, Out] ref bool blnUseAliasCallsign);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030023)]
         void RemoveAlias([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strAlias);
+        void _VtblGap1_1();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030025)]
         void SpeakCallsign([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strCallsign);
         [DispId(0x68030021)]
@@ -150,6 +151,7 @@ namespace UIView32
         bool GetStationsByDisplayType([In, Out] ref short intDisplayType, [In, Out] ref Array intIndexes);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003002d)]
         bool GetStationsByType([In, Out] ref short intType, [In, Out] ref Array intIndexes);
+        void _VtblGap2_1();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003002f)]
         bool GetStationInfoByIndex([In, Out, MarshalAs(UnmanagedType.Interface)] ref clsStationInfo cInfo, [In, Out] ref short intIndex);
     }

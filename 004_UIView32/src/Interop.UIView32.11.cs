@@ -335,6 +335,7 @@ namespace UIView32
                     [In(), Out()]
                     [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
                     ref string strAlias);
+        void _VtblGap1_1();
 
         /// <summary>SpeakCallsign</summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809381)]
@@ -449,6 +450,7 @@ namespace UIView32
                     ref short intType, 
                     [In(), Out()]
                     ref System.Array intIndexes);
+        void _VtblGap2_1();
 
         /// <summary>GetStationInfoByIndex</summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610809391)]

@@ -152,6 +152,7 @@ namespace UIView32 {
 
         [DispId(0x60030023)]
         void RemoveAlias([In][Out][MarshalAs(UnmanagedType.BStr)] ref string strAlias);
+        void _VtblGap1_1();
 
         [DispId(0x60030025)]
         void SpeakCallsign([In][Out][MarshalAs(UnmanagedType.BStr)] ref string strCallsign);
@@ -203,6 +204,7 @@ namespace UIView32 {
 
         [DispId(0x6003002D)]
         bool GetStationsByType([In][Out] ref short intType, [In][Out] ref Array intIndexes);
+        void _VtblGap2_1();
 
         [DispId(0x6003002F)]
         bool GetStationInfoByIndex([In][Out][MarshalAs(UnmanagedType.Interface)] ref clsStationInfo cInfo, 

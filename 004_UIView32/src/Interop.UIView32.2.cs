@@ -97,6 +97,7 @@ namespace UIView32
         bool AddAlias([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strAlias, [In, Out] ref bool blnUseAliasCallsign);
         [DispId(1610809379)]
         void RemoveAlias([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strAlias);
+        void _VtblGap1_1();
         [DispId(1610809381)]
         void SpeakCallsign([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strCallsign);
         /// <summary>
@@ -126,6 +127,7 @@ namespace UIView32
         bool GetStationsByDisplayType([In, Out] ref short intDisplayType, [In, Out] ref Array intIndexes);
         [DispId(1610809389)]
         bool GetStationsByType([In, Out] ref short intType, [In, Out] ref Array intIndexes);
+        void _VtblGap2_1();
         [DispId(1610809391)]
         bool GetStationInfoByIndex([In, Out, MarshalAs(UnmanagedType.Interface)] ref clsStationInfo cInfo, [In, Out] ref short intIndex);
     }

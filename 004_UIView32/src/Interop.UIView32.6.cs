@@ -82,7 +82,7 @@ namespace UIView32
         [DispId(1610809363)]
         public virtual extern void uivCircle([In][Out] ref float sngX1, [In][Out] ref float sngY1, [In][Out] ref 
                 float sngRad, [In][Out] ref int lngColor, [Optional][Out][In][DefaultParameterValue(0F)] ref 
-                float sngStart, [Optional][Out][In][DefaultParameterValue(6.283185958862305)] ref double 
+                float sngStart, [Optional][Out][In][DefaultParameterValue(6.283185958862305F)] ref float 
                 sngEnd, [Optional][Out][In][DefaultParameterValue(1F)] ref float sngAspect);
         
         /// <summary>

@@ -271,6 +271,7 @@ namespace UIView32
         [MethodImpl(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809379)]
         void RemoveAlias(ref string strAlias);
+        void _VtblGap1_1();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809381)]
@@ -344,6 +345,7 @@ namespace UIView32
         [MethodImpl(MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809389)]
         bool GetStationsByType(ref short intType, ref Array intIndexes);
+        void _VtblGap2_1();
         
         /// <summary>
         /// DispId 1610809390 is skipped here, so the gap in numbering is expected and must not be

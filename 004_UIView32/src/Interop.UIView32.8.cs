@@ -168,6 +168,7 @@ namespace UIView32
 
     [DispId(0x60030023)]
     void RemoveAlias ([In, Out, MarshalAs(UnmanagedType.BStr)]  ref  string strAlias) ;
+    void _VtblGap1_1();
 
     [DispId(0x60030025)]
     void SpeakCallsign ([In, Out, MarshalAs(UnmanagedType.BStr)]  ref  string strCallsign) ;
@@ -212,6 +213,7 @@ namespace UIView32
 
     [DispId(0x6003002D)]
     bool GetStationsByType ([In, Out]  ref  System.Int16 intType, [In, Out]  ref  Array intIndexes) ;
+    void _VtblGap2_1();
 
     /// <summary>
     /// The caller supplies the clsStationInfo to fill; intIndex is 16-bit and pairs with

@@ -206,6 +206,7 @@ namespace UIView32 {
 
         [DispId(0x60030023)]
         void RemoveAlias([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strAlias);
+        void _VtblGap1_1();
 
         [DispId(0x60030025)]
         void SpeakCallsign([In, Out, MarshalAs(UnmanagedType.BStr)] ref string strCallsign);
@@ -268,6 +269,7 @@ namespace UIView32 {
 
         [DispId(0x6003002d)]
         bool GetStationsByType([In, Out] ref short intType, [In, Out] ref Array intIndexes);
+        void _VtblGap2_1();
 
         /// <summary>
         /// Takes an index rather than a callsign, unlike GetStationInfo. Index values take the same

@@ -286,6 +286,7 @@ namespace UIView32
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809379)]
         void RemoveAlias([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string strAlias);
+        void _VtblGap1_1();
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809381)]
@@ -361,6 +362,7 @@ namespace UIView32
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809389)]
         bool GetStationsByType([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref short intType, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OutAttribute()] ref System.Array intIndexes);
+        void _VtblGap2_1();
         
         /// <summary>
         /// intIndex is a ref short; an index taken from the GetStationsBy* arrays must fit in the

@@ -61,7 +61,7 @@ namespace UIView32
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int n = m_aEventSinkHelpers.Count;
+				int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < n; ++i)
 				{
 					__clsUIVComPort_SinkHelper pHelper = (__clsUIVComPort_SinkHelper) m_aEventSinkHelpers[i];
@@ -117,7 +117,7 @@ namespace UIView32
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int n = m_aEventSinkHelpers.Count;
+				int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < n; ++i)
 				{
 					__clsUIVComPort_SinkHelper pHelper = (__clsUIVComPort_SinkHelper) m_aEventSinkHelpers[i];

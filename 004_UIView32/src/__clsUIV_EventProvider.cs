@@ -64,7 +64,7 @@ namespace UIView32
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int n = m_aEventSinkHelpers.Count;
+				int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < n; ++i)
 				{
 					__clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper) m_aEventSinkHelpers[i];
@@ -132,7 +132,7 @@ namespace UIView32
             System.Threading.Monitor.Enter(this);
             try
             {
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; ++i)
                 {
                     __clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper)m_aEventSinkHelpers[i];
@@ -192,7 +192,7 @@ namespace UIView32
             System.Threading.Monitor.Enter(this);
             try
             {
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; ++i)
                 {
                     __clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper)m_aEventSinkHelpers[i];
@@ -251,7 +251,7 @@ namespace UIView32
             System.Threading.Monitor.Enter(this);
             try
             {
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; ++i)
                 {
                     __clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper)m_aEventSinkHelpers[i];
@@ -309,7 +309,7 @@ namespace UIView32
             System.Threading.Monitor.Enter(this);
             try
             {
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; ++i)
                 {
                     __clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper)m_aEventSinkHelpers[i];
@@ -366,7 +366,7 @@ namespace UIView32
             System.Threading.Monitor.Enter(this);
             try
             {
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; ++i)
                 {
                     __clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper)m_aEventSinkHelpers[i];
@@ -423,7 +423,7 @@ namespace UIView32
             System.Threading.Monitor.Enter(this);
             try
             {
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; ++i)
                 {
                     __clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper)m_aEventSinkHelpers[i];
@@ -479,7 +479,7 @@ namespace UIView32
             System.Threading.Monitor.Enter(this);
             try
             {
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; ++i)
                 {
                     __clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper)m_aEventSinkHelpers[i];
@@ -538,7 +538,7 @@ namespace UIView32
 			System.Threading.Monitor.Enter(this);
 			try
 			{
-				int n = m_aEventSinkHelpers.Count;
+				int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < n; ++i)
 				{
 					__clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper) m_aEventSinkHelpers[i];
@@ -595,7 +595,7 @@ namespace UIView32
             System.Threading.Monitor.Enter(this);
             try
             {
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; ++i)
                 {
                     __clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper)m_aEventSinkHelpers[i];
@@ -652,7 +652,7 @@ namespace UIView32
             System.Threading.Monitor.Enter(this);
             try
             {
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; ++i)
                 {
                     __clsUIV_SinkHelper pHelper = (__clsUIV_SinkHelper)m_aEventSinkHelpers[i];

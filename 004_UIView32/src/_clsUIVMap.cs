@@ -34,9 +34,8 @@ namespace UIView32
                 [Optional()] [In()] [Out()] ref int lngDestY);
         
         /// <summary>
-        /// The optional end angle is a double, while the start angle and aspect are floats. That
-        /// follows the type library, and changing the type would break marshalling. The default end
-        /// of about 6.2832 is 2π radians, a full circle starting from 0.
+        /// The optional start angle, end angle and aspect are floats, as the type library has them.
+        /// The default end of about 6.2832 is 2π radians, a full circle starting from 0.
         /// </summary>
         [DispId(1610809363)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -46,7 +45,7 @@ namespace UIView32
                 [In()] [Out()] ref float sngRad, 
                 [In()] [Out()] ref int lngColor, 
                 [DefaultParameterValue(0f)] [Optional()] [In()] [Out()] ref float sngStart, 
-                [DefaultParameterValue(6.2831859588623047)] [Optional()] [In()] [Out()] ref double sngEnd, 
+                [DefaultParameterValue(6.2831859588623047F)] [Optional()] [In()] [Out()] ref float sngEnd, 
                 [DefaultParameterValue(1f)] [Optional()] [In()] [Out()] ref float sngAspect);
         
         /// <summary>

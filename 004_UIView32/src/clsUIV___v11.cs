@@ -247,6 +247,7 @@ namespace UIView32
         [DispId(1610809379)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RemoveAlias([In(), Out(), MarshalAs(UnmanagedType.BStr)] ref string strAlias);
+        void _VtblGap1_1();
         
         [DispId(1610809381)]
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -312,6 +313,7 @@ namespace UIView32
         [DispId(1610809389)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         bool GetStationsByType([In(), Out()] ref short intType, [In(), Out()] ref System.Array intIndexes);
+        void _VtblGap2_1();
         
         /// <summary>
         /// Fills cInfo for the station at intIndex. The bool return signals whether that index

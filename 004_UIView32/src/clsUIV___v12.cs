@@ -240,6 +240,7 @@ namespace UIView32 {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809379)]
         void RemoveAlias([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string strAlias);
+        void _VtblGap1_1();
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809381)]
@@ -308,6 +309,7 @@ namespace UIView32 {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809389)]
         bool GetStationsByType([In] [Out] ref short intType, [In] [Out] ref Array intIndexes);
+        void _VtblGap2_1();
         
         /// <summary>
         /// intIndex is a short, matching the index type the other station methods use. The cInfo

@@ -197,6 +197,7 @@ namespace UIView32
 
         [DispId(0x60030023)]
         void RemoveAlias([MarshalAs(UnmanagedType.BStr)] ref string strAlias);
+        void _VtblGap1_1();
 
         [DispId(0x60030025)]
         void SpeakCallsign([MarshalAs(UnmanagedType.BStr)] ref string strCallsign);
@@ -255,6 +256,7 @@ namespace UIView32
 
         [DispId(0x6003002D)]
         bool GetStationsByType(ref short intType, ref Array intIndexes);
+        void _VtblGap2_1();
 
         [DispId(0x6003002F)]
         bool GetStationInfoByIndex([MarshalAs(UnmanagedType.Interface)] ref clsStationInfo cInfo, ref short intIndex);

@@ -99,6 +99,7 @@ namespace UIView32
 		bool AddAlias(ref string strAlias, ref bool blnUseAliasCallsign);
 		[DispId(0x60030023)]
 		void RemoveAlias(ref string strAlias);
+		void _VtblGap1_1();
 		[DispId(0x60030025)]
 		void SpeakCallsign(ref string strCallsign);
 		[DispId(0x68030021)]
@@ -121,6 +122,7 @@ namespace UIView32
 		bool GetStationsByDisplayType(ref short intDisplayType, ref Array intIndexes);
 		[DispId(0x6003002D)]
 		bool GetStationsByType(ref short intType, ref Array intIndexes);
+		void _VtblGap2_1();
 		[DispId(0x6003002F)]
 		bool GetStationInfoByIndex(ref clsStationInfo cInfo, ref short intIndex);
 	}
