@@ -62,7 +62,7 @@ namespace netAPRS.Tests
                 Assert.Equal(0, oziStubMovingMap(-33.5, 151.25, 10, 90, 0, 100));
                 Assert.Equal("-33.5", w.Form.txtOziLat.Text);
                 Assert.Equal("151.25", w.Form.txtOziLon.Text);
-                Assert.StartsWith("#GPRMC,", w.Form.NMEAline.Text);
+                Assert.StartsWith("$GPRMC,", w.Form.NMEAline.Text);
                 Assert.Contains(",A,3330.0000,S,15115.0000,E,10,90,", w.Form.NMEAline.Text);
 
                 Assert.Equal(0, oziStubDoubleClick(5, 5, -34.25, 150.5));

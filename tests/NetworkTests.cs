@@ -45,9 +45,15 @@ namespace netAPRS.Tests
                 using (var peer = Peer.Accept(agwpe))
                 {
                     Assert.True(peer.Waits(new string('\0', 4) + "m" + new string('\0', 31)));
-                    string data = " 1:Fm VK2ABC To APRS Via WIDE1-1 <UI pid=F0 Len=20 >[12:34:56]\r!3351.50S/15112.25E>\r\r\0";
-                    peer.Send("\0\0\0\0U\0\0\0" + "VK2ABC\0\0\0\0" + "APRS\0\0\0\0\0\0" + (char)data.Length + "\0\0\0\0\0\0\0" + data);
+                    void Frame(string data) => peer.Send("\0\0\0\0U\0\0\0" + "VK2ABC\0\0\0\0" + "APRS\0\0\0\0\0\0" + (char)data.Length + "\0\0\0\0\0\0\0" + data);
+                    Frame(" 1:Fm VK2ABC To APRS Via WIDE1-1 <UI pid=F0 Len=20 >[12:34:56]\r!3351.50S/15112.25E>\r\r\0");
                     Assert.True(Window.Until(() => w.Monitor.Contains("::" + w.Form.portAGWPE + "::VK2ABC>APRS,WIDE1-1:!3351.50S/15112.25E>")));
+                    // A frame without " To " is dropped; a shorter frame after a longer one carries nothing of it.
+                    Frame("junk");
+                    Window.Pump(1500);
+                    Frame(" 1:Fm VK2DEF To APRS <UI pid=F0 Len=2 >[12:34:57]\r>a\r\r");
+                    Assert.True(Window.Until(() => w.Monitor.Any(l => l.Contains("VK2DEF"))));
+                    Assert.Equal("::" + w.Form.portAGWPE + "::VK2DEF>APRS:>a", w.Monitor.Last());
                     w.Form.NMEAline.Text = "$GPRMC,123519,A,3351.500,S,15112.250,E,0,0,230394,,";
                     Assert.True(peer.Waits("M\0\0\0N0CALL\0   APRS\0     "));
                     Assert.True(peer.Waits("$GPRMC,123519,A,3351.500,S,15112.250,E,0,0,230394,,"));
@@ -67,7 +73,7 @@ namespace netAPRS.Tests
                 using (var second = Peer.Connect(port))
                 {
                     Assert.True(Window.Until(() => w.Form.FpTCPAPRSServerSpread.ActiveSheet.Cells[1, 0].Text == port.ToString()));
-                    first.Send(Position + "\r");
+                    first.Send(new string('X', 200) + "\r" + Position + "\r");
                     Assert.True(second.Waits(Position + "\r\n"));
                     Assert.True(Window.Until(() => w.Monitor.Any(l => l.EndsWith("::" + Position))));
                     Assert.Equal("VK2ABC", w.Form.FpTCPAPRSServerSpread.ActiveSheet.Cells[0, 6].Text);
@@ -87,7 +93,7 @@ namespace netAPRS.Tests
                 w.Form.mnuServGPRS.PerformClick();
                 using (var tracker = Peer.Connect(port))
                 {
-                    tracker.Send("#CONNECT,N0CALL\r");
+                    tracker.Send("#CONNECT,N0CALL\r" + new string('X', 200) + "\r");
                     tracker.Send("#GPRMC,123519,A,4807.038,N,01131.000,E,022.4,084.4,230394,003.1,W\r");
                     Assert.True(Window.Until(() => w.Monitor.Any(l => l.EndsWith("::N0CALL>APRS:$GPRMC,123519,A,4807.038,N,01131.000,E,022.4,084.4,230394,003.1,W"))));
                     Assert.Equal("GPRS", w.Form.FpTCPAPRSServerSpread.ActiveSheet.Cells[0, 8].Text);
@@ -111,6 +117,10 @@ namespace netAPRS.Tests
                     Assert.Equal("N0CALL", w.Form.FpTCPAPRSServerSpread.ActiveSheet.Cells[0, 6].Text);
                 }
                 w.Form.mnuServRealTrack.PerformClick();
+                w.Form.mnuServRealTrack.PerformClick();
+                using (var tracker = Peer.Connect(1596))
+                    Assert.True(tracker.Waits("$id#"));
+                w.Form.mnuServRealTrack.PerformClick();
             }
         }
 
@@ -122,12 +132,17 @@ namespace netAPRS.Tests
                 w.Form.mnuServNetGPS.PerformClick();
                 using (var phone = Peer.Connect(80))
                 {
-                    phone.Send("GET /?un=N0CALL&cds=!4903.50N/07201.75W- HTTP/1.0\r\nHost: localhost\r\n\r\n");
+                    phone.Send("GET /?un=N0CALL&pw=13023&cds=!4903.50N/07201.75W- HTTP/1.0\r\nHost: localhost\r\n\r\n");
                     Assert.True(phone.Waits("<html>GPSOK</html>"));
-                    phone.Send("GET /?un=N0CALL HTTP/1.0\r\n\r\n");
+                    Assert.True(phone.Ends());
+                }
+                using (var phone = Peer.Connect(80))
+                {
+                    phone.Send("GET /?un=VK2ABC&pw=13023&cds=!4903.50N/07201.75W- HTTP/1.0\r\n\r\n");
                     Assert.True(phone.Waits("<html>GPSERROR:</html>"));
                 }
                 Assert.True(Window.Until(() => w.Row("N0CALL") >= 0));
+                Assert.True(w.Row("VK2ABC") < 0);
                 using (var browser = Peer.Connect(80))
                 {
                     browser.Send("GET /logpositions.xml HTTP/1.0\r\n\r\n");
@@ -135,6 +150,22 @@ namespace netAPRS.Tests
                     Assert.Contains("<Lat>49.0583333", browser.Received);
                 }
                 w.Form.mnuServNetGPS.PerformClick();
+            }
+        }
+
+        [Fact]
+        public void AServerThatCannotBeReachedOrNamedIsReported()
+        {
+            using (var w = new Window("strOutgoingServer", "127.0.0.1"))
+            {
+                w.Form.mnuServAPRSServ.PerformClick();
+                Assert.False(w.Form.mnuServAPRSServ.Checked);
+                Assert.Single(w.Messages);
+                w.Form.setup.strOutgoingServer = "127.0.0.1:" + Peer.FreePort();
+                w.Form.mnuServAPRSServ.PerformClick();
+                Assert.StartsWith("APRS server: ", w.Form.StatusBar1.Text);
+                w.Form.mnuServAGWPE.PerformClick();
+                Assert.StartsWith("AGWPE: ", w.Form.StatusBar1.Text);
             }
         }
 

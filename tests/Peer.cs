@@ -58,6 +58,12 @@ namespace netAPRS.Tests
             });
         }
 
+        /// <summary>Pumps the window until the program has closed the connection.</summary>
+        public bool Ends()
+        {
+            return Window.Until(() => Socket.Poll(0, SelectMode.SelectRead) && Socket.Available == 0);
+        }
+
         public void Dispose() { Socket.Close(); }
     }
 }

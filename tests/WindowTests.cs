@@ -50,6 +50,14 @@ namespace netAPRS.Tests
                 setupForm.btnOK.PerformClick();
                 Assert.Equal("VK2ABC-9", w.Form.setup.strStationCallsign);
                 Assert.Equal("VK2ABC-9", w.Form.getApplicationSettings().strStationCallsign);
+
+                // Each setting is saved under its own name.
+                var setup = w.Form.setup;
+                setup.boolShowLogDatabase = false;
+                setup.boolShowTranslated = true;
+                w.Form.SaveApplicationSettings(setup);
+                Assert.False(w.Form.getApplicationSettings().boolShowLogDatabase);
+                Assert.True(w.Form.getApplicationSettings().boolShowTranslated);
             }
         }
     }

@@ -209,6 +209,7 @@ namespace netAPRS
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
+                        StatusBar1.Text = "AGWPE: " + ex.Message;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -252,6 +253,7 @@ namespace netAPRS
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
+                        StatusBar1.Text = "APRS server: " + ex.Message;
                         ProjectData.ClearProjectError();
                     }
                 }
@@ -290,7 +292,12 @@ namespace netAPRS
                 sb = Strings.Mid(mytrim(Strings.Mid(sb, 37)), 7);
                 // fromcall";>";destcall","path":"data
                 q = Strings.InStr(1, sb, " To ", CompareMethod.Binary);
-                // look for " To "
+                // look for " To "; a frame without it or " <" is dropped
+                if (q == 0 | Strings.InStr(1, sb, " <", CompareMethod.Binary) == 0)
+                {
+                    sb = "";
+                    return;
+                }
                 sb = Strings.Mid(sb, 1, q - 1) + ">" + Strings.Mid(sb, q + 4);
                 // replace with ">"
                 q = Strings.InStr(1, sb, " Via ", CompareMethod.Binary);
@@ -323,7 +330,7 @@ namespace netAPRS
 
             // bug trap for stupid servers
             if ((Strings.Len(tcpAPRS_InputText) > 10240))
-                tcpAPRS_InputText = Convert.ToString(10240);
+                tcpAPRS_InputText = Strings.Right(tcpAPRS_InputText, 10240);
 
             // ensure the lines are passed in via crosspoint.
             while (((Strings.InStr(tcpAPRS_InputText, Microsoft.VisualBasic.Constants.vbCr)) > 0) | ((Strings.InStr(tcpAPRS_InputText, Microsoft.VisualBasic.Constants.vbLf)) > 0))
@@ -398,6 +405,7 @@ namespace netAPRS
             {
                 x = Convert.ToInt32(Math.Round(Conversion.Val(sv1.Cells[z, 0].Text)));
                 if ((setup.intIncomingHubport == x))
+                lock (lckMcolTCPAPRSServer)
                 {
                     idict = mcolTCPAPRSServer.GetEnumerator();
                     while (idict.MoveNext())

@@ -99,7 +99,7 @@ namespace netAPRS
 
                     // remove cr lf
                     gpsbuffer = line;
-                    if (!(gpsbuffer.Substring(0, 3) == "GET"))
+                    if (!gpsbuffer.StartsWith("GET") || gpsbuffer.IndexOf("HTTP", 1) < 1)
                     {
                         e.Tcp.Send(WebServer80_GetBadGPS());
                         e.Tcp.Close();
@@ -129,6 +129,7 @@ namespace netAPRS
 
                         //flush pipe
                         e.Tcp.Stream.Flush();
+                        e.Tcp.Close();
                         return;
                     }
 
@@ -158,7 +159,7 @@ namespace netAPRS
                     {
                         if ((Microsoft.VisualBasic.Strings.InStr(Input_Pos + 2, GPSdata, "&") - Input_Pos - 2) > 0)
                         {
-                            pw = Microsoft.VisualBasic.Strings.Mid(GPSdata, Input_Pos + 4, (Microsoft.VisualBasic.Strings.InStr(Input_Pos + 3, GPSdata, "&") - Input_Pos - 3));
+                            pw = Microsoft.VisualBasic.Strings.Mid(GPSdata, Input_Pos + 3, (Microsoft.VisualBasic.Strings.InStr(Input_Pos + 3, GPSdata, "&") - Input_Pos - 3));
                         }
                         else
                         {
@@ -179,7 +180,7 @@ namespace netAPRS
                         }
                     }
 
-                    if (Microsoft.VisualBasic.Strings.Len(un) > 0 && Microsoft.VisualBasic.Strings.Len(cdsdata) > 0)
+                    if (Microsoft.VisualBasic.Strings.Len(un) > 0 && Microsoft.VisualBasic.Strings.Len(cdsdata) > 0 && pw == Convert.ToString(Passcode(un)))
                     {
                         CrosspointSubmit(webport, un + ">APRS:" + cdsdata);
                         e.Tcp.Send(Webserver80_GetGoodGPS());
@@ -189,8 +190,9 @@ namespace netAPRS
                         e.Tcp.Send(WebServer80_GetBadGPS());
                     }
 
-                    //flush pipe
+                    //flush pipe, and close: the answer is HTTP/1.0, its end is the end of the connection
                     e.Tcp.Stream.Flush();
+                    e.Tcp.Close();
                 }
             }
 
@@ -200,6 +202,20 @@ namespace netAPRS
                 Exception ex = exception;
                 Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
+        }
+
+        /// <summary>The APRS-IS passcode of a callsign, its SSID left off: what pw must be.</summary>
+        private static int Passcode(string callsign)
+        {
+            string call = callsign.ToUpper().Split('-')[0];
+            int hash = 0x73e2;
+            for (int i = 0; i < call.Length; i += 2)
+            {
+                hash ^= call[i] << 8;
+                if (i + 1 < call.Length)
+                    hash ^= call[i + 1];
+            }
+            return hash & 0x7fff;
         }
 
         private string WebServer80_GetBadGPS()

@@ -52,7 +52,7 @@ namespace netAPRS
         public CheckBox chkLoopbackPos, chkNMEAauto, chkAutoServerConnect, chkHubDumpHistory, chkAutoHUBlisten, chkAutoGPRSListen,
             chkAutoNetGPSListen, chkCallsignTranslation, chkTNCKiss, chkTNCAuto, chkTNCMonitorOnly, chkAGWPEauto, chkUploadDelay,
             chkRINOauto, chkXMLAutoExport, chkInterfaceOziStartup, ChkDecayAuto, chkOziOnTop, chkOziTrail, chkOziDownloadMyPos,
-            chkInterfaceMappointStartup, chkInterfaceUIViewStartup, chkMonAuto, ChkGeoAuto, chkStateLoadAuto, chkIGatePosRF,
+            chkInterfaceMappointStartup, chkInterfaceUIViewStartup, chkMonAuto, ChkGeoAuto, chkStateSaveAuto, chkStateLoadAuto, chkIGatePosRF,
             chkIGateMsgRF, chkIGateObjRF, chkIGateWxRF, chkDBConnectAuto, chkLogAuto, chkBCNSendSeperate, chkBCNValid, chkBcnDHM,
             chkBCNHMS, chkBCNAltDigi, chkBCNSendAlt, chkNMEASend, chkMICEEnable, chkMICEprintable, chkSmartEnable;
         public Button btnConfig, btnReset, btnOK, btnCancel;
@@ -141,6 +141,7 @@ namespace netAPRS
             chkInterfaceUIViewStartup = Check("UI-View32 at start", "boolInterfaceUIViewStartup");
             chkMonAuto = Check("Upload monitored only", "boolMonitorUploadOnly");
             ChkGeoAuto = Check("Geo filter at start", "boolGeoFilterAutoStart");
+            chkStateSaveAuto = Check("Save state at close", "boolStateAutosave");
             chkStateLoadAuto = Check("Load state at start", "boolStateAutoload");
             lblStateFilename = Field("State file", "strStateFilename");
 

@@ -567,7 +567,7 @@ namespace netAPRS
 							frmSetup.ChkGeoAuto.Text = Mytext;
 							break;
 						case "chkStateSaveAuto":
-							frmSetup.chkStateLoadAuto.Text = Mytext;
+							frmSetup.chkStateSaveAuto.Text = Mytext;
 							break;
 						case "lblStateFilename":
 							frmSetup.lblStateFilename.Text = Mytext;

@@ -24,7 +24,7 @@ public partial class frmmain : System.Windows.Forms.Form {
     } else {
       if (Microsoft.VisualBasic.Strings.Mid(Data, 1, 5) == "#MSG,")
         Data = Microsoft.VisualBasic.Strings.Mid(Data, 6);
-      if (Data.Length > 180)
+      if (Data.Length > 180 & Microsoft.VisualBasic.Strings.InStr(7, Data, ">") > 0)
         Data = Microsoft.VisualBasic.Strings.Mid(Data, Microsoft.VisualBasic.Strings.InStr(7, Data, ">") - 6);
       if (Data.Length <= 10)
         return;
@@ -66,8 +66,8 @@ public partial class frmmain : System.Windows.Forms.Form {
       }
       sheet = null;
     }
-    if (Microsoft.VisualBasic.Strings.Len(FpTCPAPRSServerSpread.ActiveSheet.Cells[j, 8].Text) > 0) {
-      lock (lckTCPAPRSServerSpread) {
+    lock (lckTCPAPRSServerSpread) {
+      if (j < FpTCPAPRSServerSpread.ActiveSheet.RowCount && Microsoft.VisualBasic.Strings.Len(FpTCPAPRSServerSpread.ActiveSheet.Cells[j, 8].Text) > 0) {
         FarPoint.Win.Spread.SheetView sheet = FpTCPAPRSServerSpread.ActiveSheet;
         if (sheet.RowCount > 0) {
           for (rowcount = 0; rowcount <= sheet.RowCount - 1; rowcount++) {
@@ -124,7 +124,7 @@ public partial class frmmain : System.Windows.Forms.Form {
     } else {
       if (Microsoft.VisualBasic.Strings.Mid(Data, 1, 5) == "#MSG,")
         Data = Microsoft.VisualBasic.Strings.Mid(Data, 6);
-      if (Data.Length > 180)
+      if (Data.Length > 180 & Microsoft.VisualBasic.Strings.InStr(7, Data, ">") > 0)
         Data = Microsoft.VisualBasic.Strings.Mid(Data, Microsoft.VisualBasic.Strings.InStr(7, Data, ">") - 6);
       if (Data.Length <= 10)
         return;
@@ -168,7 +168,7 @@ public partial class frmmain : System.Windows.Forms.Form {
     }
     lock (lckTCPAPRSServerSpread) {
       FarPoint.Win.Spread.SheetView sheet = FpTCPAPRSServerSpread.ActiveSheet;
-      if (Microsoft.VisualBasic.Strings.Len(sheet.Cells[j, 8].Text) > 0)
+      if (j < sheet.RowCount && Microsoft.VisualBasic.Strings.Len(sheet.Cells[j, 8].Text) > 0)
         if (sheet.RowCount > 0) {
           for (rowcount = 0; rowcount <= sheet.RowCount - 1; rowcount++) {
             if (sheet.Cells[rowcount, 6].Text == Callsign & Microsoft.VisualBasic.Strings.Len(sheet.Cells[rowcount, 6].Text) > 0 & Microsoft.VisualBasic.Strings.Len(Callsign) > 0) {
@@ -290,7 +290,7 @@ public partial class frmmain : System.Windows.Forms.Form {
 
       lock (lckTCPAPRSServerSpread) {
         FarPoint.Win.Spread.SheetView sheet = FpTCPAPRSServerSpread.ActiveSheet;
-        if (Microsoft.VisualBasic.Strings.Len(sheet.Cells[j, 8].Text) > 0)
+        if (j < sheet.RowCount && Microsoft.VisualBasic.Strings.Len(sheet.Cells[j, 8].Text) > 0)
           if (sheet.RowCount > 0) {
             for (rowcount = 0; rowcount <= sheet.RowCount - 1; rowcount++) {
               if (sheet.Cells[rowcount, 6].Text == Callsign & Microsoft.VisualBasic.Strings.Len(sheet.Cells[rowcount, 6].Text) > 0 & Microsoft.VisualBasic.Strings.Len(Callsign) > 0)

@@ -61,6 +61,9 @@ namespace netAPRS
                 }
                 catch (System.Exception ex)
                 {
+                    mnuServAPRSServ.Checked = false;
+                    Interaction.MsgBox("Server (host:port): " + setup.strOutgoingServer, MsgBoxStyle.Exclamation);
+                    return;
                 }
                 tcpAPRS_Start(ServerName, PortNumber);
 
@@ -208,7 +211,7 @@ namespace netAPRS
         {
 
             if (e.Exception == null)
-                tcpAGWPE_InputText += fixmicrosoft(e.Segment.Buffer);
+                tcpAGWPE_InputText += Strings.Left(fixmicrosoft(e.Segment.Buffer), e.Segment.Count);
 
             if (this.tcpAGWPE.Stream.CanRead)
                 tcpAGWPE.BeginReceive(tcpAGWPEData);
@@ -543,7 +546,7 @@ namespace netAPRS
             for (loopc = 0; loopc <= FpCallsignTranslationL.RowCount - 1; loopc++)
             {
                 if (Strings.Len(FpCallsignTranslationL.Cells[loopc, 0].Text) > 0)
-                    temp = temp + "<Callsigns>" + "\r\n" + "<FromCallsign>" + "\r\n" + FpCallsignTranslationL.Cells[loopc, 0].Text + "</FromCallsign>" + "\r\n" + "<ToCallsign>" + "\r\n" + FpCallsignTranslationL.Cells[loopc, 1].Text + "</ToCallsign>" + "\r\n" + "</Callsigns>" + "\r\n";
+                    temp = temp + "<Callsigns>" + "\r\n" + "<FromCallsign>" + "\r\n" + System.Security.SecurityElement.Escape(FpCallsignTranslationL.Cells[loopc, 0].Text) + "</FromCallsign>" + "\r\n" + "<ToCallsign>" + "\r\n" + System.Security.SecurityElement.Escape(FpCallsignTranslationL.Cells[loopc, 1].Text) + "</ToCallsign>" + "\r\n" + "</Callsigns>" + "\r\n";
             }
             FpCallsignTranslationL = null;
             temp = temp + "</CallsignTranslation>" + "\r\n";
@@ -623,6 +626,8 @@ namespace netAPRS
             }
             catch (System.Exception ex)
             {
+                if (Strings.Len(xmltext) > 0)
+                    Interaction.MsgBox("Callsign translations: " + ex.Message, MsgBoxStyle.Exclamation);
             }
         }
         public string CallsignTranslate(string InCallsign)
@@ -705,6 +710,7 @@ namespace netAPRS
             {
                 mnuServRealTrack.Checked = false;
                 crosspoint.closePort(portRealTrack);
+                tcpRealTrack.Close();
             }
             else
             {
@@ -752,8 +758,8 @@ namespace netAPRS
             txtOziLat.Text = Convert.ToString(Lat);
             txtOziLon.Text = Convert.ToString(lon);
 
-            string outline = "#GPRMC,";
-            outline = outline + Strings.Format(DateAndTime.Now, "HHmmss") + ".000,A,";
+            string outline = "$GPRMC,";
+            outline = outline + Strings.Format(DateTime.UtcNow, "HHmmss") + ".000,A,";
             if (Lat < 0)
                 GPSNS = "S";
             else
@@ -780,7 +786,7 @@ namespace netAPRS
             outline = outline + "," + GPSEW; // E/W
 
             outline = outline + "," + Strings.Format(Speed, "") + "," + Strings.Format(COurse, "");
-            outline = outline + "," + Strings.Format(DateAndTime.Now, "ddMMyy") + ",012.6,E";
+            outline = outline + "," + Strings.Format(DateTime.UtcNow, "ddMMyy") + ",012.6,E";
             NMEAline.Text = outline;
         }
 
@@ -880,7 +886,7 @@ namespace netAPRS
 
         public string mytrim(string mystr)
         {
-            if (Strings.InStr(1, mystr, "\0") > 1)
+            if (Strings.InStr(1, mystr, "\0") > 0)
             {
                 mystr = mystr.Substring(1 - 1, Strings.InStr(1, mystr, "\0") - 1);
                 return mystr;

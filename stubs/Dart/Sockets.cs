@@ -19,12 +19,14 @@ namespace Dart.PowerTCP.Sockets
         public Exception Exception { get; private set; }
     }
 
-    /// <summary>Bytes received by one BeginReceive.</summary>
+    /// <summary>What one BeginReceive got: the whole buffer it was given, of which the first
+    /// Count bytes were received.</summary>
     public class Segment
     {
-        public Segment(byte[] buffer) { Buffer = buffer; }
+        public Segment(byte[] buffer, int count) { Buffer = buffer; Count = count; }
         public byte[] Buffer { get; private set; }
-        public override string ToString() { return Tcp.Latin1.GetString(Buffer); }
+        public int Count { get; private set; }
+        public override string ToString() { return Tcp.Latin1.GetString(Buffer, 0, Count); }
     }
 
     public class SegmentEventArgs : ExceptionEventArgs
@@ -108,14 +110,13 @@ namespace Dart.PowerTCP.Sockets
                 {
                     int count = current.Receive(buffer);
                     if (count == 0) Close(current);
-                    byte[] data = new byte[count];
-                    Array.Copy(buffer, data, count);
-                    args = new SegmentEventArgs(new Segment(data), count == 0 ? new SocketException((int)SocketError.ConnectionReset) : null);
+                    // A copy, so that a receive begun before the event is handled cannot change it.
+                    args = new SegmentEventArgs(new Segment((byte[])buffer.Clone(), count), count == 0 ? new SocketException((int)SocketError.ConnectionReset) : null);
                 }
                 catch (Exception ex)
                 {
                     Close(current);
-                    args = new SegmentEventArgs(new Segment(new byte[0]), ex);
+                    args = new SegmentEventArgs(new Segment(new byte[0], 0), ex);
                 }
                 Interlocked.Exchange(ref receiving, 0);
                 SendOrPostCallback raise = delegate
