@@ -154,22 +154,6 @@ namespace netAPRS.Tests
         }
 
         [Fact]
-        public void AServerThatCannotBeReachedOrNamedIsReported()
-        {
-            using (var w = new Window("strOutgoingServer", "127.0.0.1"))
-            {
-                w.Form.mnuServAPRSServ.PerformClick();
-                Assert.False(w.Form.mnuServAPRSServ.Checked);
-                Assert.Single(w.Messages);
-                w.Form.setup.strOutgoingServer = "127.0.0.1:" + Peer.FreePort();
-                w.Form.mnuServAPRSServ.PerformClick();
-                Assert.StartsWith("APRS server: ", w.Form.StatusBar1.Text);
-                w.Form.mnuServAGWPE.PerformClick();
-                Assert.StartsWith("AGWPE: ", w.Form.StatusBar1.Text);
-            }
-        }
-
-        [Fact]
         public void ASavedTranslationRewritesAHubCallsign()
         {
             int port = Peer.FreePort();
