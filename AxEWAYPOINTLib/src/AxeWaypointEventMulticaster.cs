@@ -2,7 +2,7 @@ namespace AxEWAYPOINTLib {
     
     
     /// <summary>
-    /// AxEWAYPOINTLib의 AxeWaypoint의 이벤트 멀티캐스터를 제공합니디.
+    /// Provides access to AxEWAYPOINTLib.AxeWaypoint's events.
     /// </summary>
     public  class AxeWaypointEventMulticaster : EWAYPOINTLib._IeWaypointEvents {
         
