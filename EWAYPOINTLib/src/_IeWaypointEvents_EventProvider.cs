@@ -14,12 +14,10 @@ namespace EWAYPOINTLib
 
 		private void Init() 
 		{
-			UCOMIConnectionPoint tmp = null;
 			// Interface ID of the event source, used to find its connection point on the
 			// container.
-			Guid tmp2 = new Guid(new byte[]{0x70,0x1A,0xEB,0x23,0x2D,0x61,0x11,0x47,0xB5,0x42,0xEC,0x68,0x05,0xCC,0xE0,0xC4});
-			m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-			m_ConnectionPoint = (UCOMIConnectionPoint) tmp;
+			Guid iid = typeof(_IeWaypointEvents).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 	
@@ -34,16 +32,16 @@ namespace EWAYPOINTLib
 				// last one left.
 				if (m_ConnectionPoint == null)
 					Init();
-				_IeWaypointEvents_SinkHelper tmp = new _IeWaypointEvents_SinkHelper();
+				_IeWaypointEvents_SinkHelper helper = new _IeWaypointEvents_SinkHelper();
 				int cookie;
 				// Each handler gets its own sink helper and its own Advise, so there is one COM
 				// connection per subscriber.
-				m_ConnectionPoint.Advise(tmp, out cookie);
+				m_ConnectionPoint.Advise(helper, out cookie);
 				// The cookie stays on the helper so that remove can Unadvise exactly this
 				// connection.
-				tmp.m_dwCookie = cookie;
-				tmp.m_WaypointsDownloadedDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				helper.m_dwCookie = cookie;
+				helper.m_WaypointsDownloadedDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			} 
 			finally 
 			{
@@ -59,13 +57,13 @@ namespace EWAYPOINTLib
 				int nEventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nEventSinkCount; i++) 
 				{
-					_IeWaypointEvents_SinkHelper tmp = (_IeWaypointEvents_SinkHelper)m_aEventSinkHelpers[i];
+					_IeWaypointEvents_SinkHelper helper = (_IeWaypointEvents_SinkHelper)m_aEventSinkHelpers[i];
 					// Only the first helper holding an equal delegate for this event is removed. A
 					// handler added twice needs two removes.
-					if (tmp.m_WaypointsDownloadedDelegate != null && tmp.m_WaypointsDownloadedDelegate.Equals(handler)) 
+					if (helper.m_WaypointsDownloadedDelegate != null && helper.m_WaypointsDownloadedDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						// The count was read before RemoveAt, so 1 means the helper just removed
 						// was the last one. The connection point is then released and the list
 						// dropped, and the next add runs Init again.
@@ -92,12 +90,12 @@ namespace EWAYPOINTLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_IeWaypointEvents_SinkHelper tmp = new _IeWaypointEvents_SinkHelper();
+				_IeWaypointEvents_SinkHelper helper = new _IeWaypointEvents_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_WaypointsUploadedDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_WaypointsUploadedDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			} 
 			finally 
 			{
@@ -113,11 +111,11 @@ namespace EWAYPOINTLib
 				int nEventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nEventSinkCount; i++) 
 				{
-					_IeWaypointEvents_SinkHelper tmp = (_IeWaypointEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (tmp.m_WaypointsUploadedDelegate != null && tmp.m_WaypointsUploadedDelegate.Equals(handler)) 
+					_IeWaypointEvents_SinkHelper helper = (_IeWaypointEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (helper.m_WaypointsUploadedDelegate != null && helper.m_WaypointsUploadedDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (nEventSinkCount == 1) 
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -141,12 +139,12 @@ namespace EWAYPOINTLib
 			{
 				if (m_ConnectionPoint == null)
 					Init();
-				_IeWaypointEvents_SinkHelper tmp = new _IeWaypointEvents_SinkHelper();
+				_IeWaypointEvents_SinkHelper helper = new _IeWaypointEvents_SinkHelper();
 				int cookie;
-				m_ConnectionPoint.Advise(tmp, out cookie);
-				tmp.m_dwCookie = cookie;
-				tmp.m_WaypointStatusDelegate = handler;
-				m_aEventSinkHelpers.Add(tmp);
+				m_ConnectionPoint.Advise(helper, out cookie);
+				helper.m_dwCookie = cookie;
+				helper.m_WaypointStatusDelegate = handler;
+				m_aEventSinkHelpers.Add(helper);
 			} 
 			finally 
 			{
@@ -162,11 +160,11 @@ namespace EWAYPOINTLib
 				int nEventSinkCount = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
 				for (int i = 0; i < nEventSinkCount; i++) 
 				{
-					_IeWaypointEvents_SinkHelper tmp = (_IeWaypointEvents_SinkHelper)m_aEventSinkHelpers[i];
-					if (tmp.m_WaypointStatusDelegate != null && tmp.m_WaypointStatusDelegate.Equals(handler)) 
+					_IeWaypointEvents_SinkHelper helper = (_IeWaypointEvents_SinkHelper)m_aEventSinkHelpers[i];
+					if (helper.m_WaypointStatusDelegate != null && helper.m_WaypointStatusDelegate.Equals(handler)) 
 					{
 						m_aEventSinkHelpers.RemoveAt(i);
-						m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 						if (nEventSinkCount == 1) 
 						{
 							Marshal.ReleaseComObject(m_ConnectionPoint);

@@ -29,30 +29,30 @@ namespace EWAYPOINTLib
         /// <summary>
         /// Passes the downloaded count on unchanged. Nothing here checks its range.
         /// </summary>
-        public void WaypointsDownloaded(int a)
+        public void WaypointsDownloaded(int cnt)
         {
             if ((this.m_WaypointsDownloadedDelegate != null))
             {
-                this.m_WaypointsDownloadedDelegate(a);
+                this.m_WaypointsDownloadedDelegate(cnt);
             }
         }
         
-        public void WaypointsUploaded(int a)
+        public void WaypointsUploaded(int cnt)
         {
             if ((this.m_WaypointsUploadedDelegate != null))
             {
-                this.m_WaypointsUploadedDelegate(a);
+                this.m_WaypointsUploadedDelegate(cnt);
             }
         }
         
         /// <summary>
         /// A null delegate means nobody subscribed, so the status string is discarded.
         /// </summary>
-        public void WaypointStatus(string a)
+        public void WaypointStatus(string status)
         {
             if ((this.m_WaypointStatusDelegate != null))
             {
-                this.m_WaypointStatusDelegate(a);
+                this.m_WaypointStatusDelegate(status);
             }
         }
         

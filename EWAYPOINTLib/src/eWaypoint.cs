@@ -37,7 +37,7 @@ namespace EWAYPOINTLib
             try
             {
                 if (m_ConnectionPoint == null) return;
-                foreach (_IeWaypointEvents_SinkHelper tmp in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+                foreach (_IeWaypointEvents_SinkHelper helper in m_aEventSinkHelpers) m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                 m_aEventSinkHelpers.Clear();
                 Marshal.ReleaseComObject(m_ConnectionPoint);
                 m_ConnectionPoint = null;
