@@ -2,6 +2,6 @@
 # Builds netAPRS if needed and starts it under Mono.
 set -euo pipefail
 cd "$(dirname "$0")"
-dotnet build 005_netAPRS/netAPRS.csproj -nologo -v quiet >/dev/null
+dotnet build netAPRS/netAPRS.csproj -nologo -v quiet >/dev/null
 export MONO_IOMAP=all
-exec mono 005_netAPRS/bin/Debug/net48/netAPRS.exe "$@"
+exec mono netAPRS/bin/Debug/net48/netAPRS.exe "$@"
