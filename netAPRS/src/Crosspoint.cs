@@ -236,7 +236,7 @@ namespace netAPRS
             master.Cells[row, colStale].Text = "";
             if (form.mnuInterfaceOziAutoTrail.Checked && aprsdecoded.Speed > 0) master.Cells[row, colTrail].Text = "ON";
             if (form.setup.boolInterfaceOziConnected) form.devOzi.UpdateStation(row);
-            if (form.setup.boolInterfaceMapPOintConnected) form.devMapPoint.UpdateStation(row);
+            if (form.setup.boolInterfaceMapPointConnected) form.devMapPoint.UpdateStation(row);
             ShowDisplay();
             return null;
         }

@@ -6,7 +6,7 @@ using Microsoft.VisualBasic;
 
 namespace netAPRS
 {
-    public delegate void TMMpositionCallback(double Lat, double lon, double Speed, double COurse, double magvar, double altitude);
+    public delegate void TMMpositionCallback(double Lat, double lon, double Speed, double course, double magvar, double altitude);
     public delegate int TMapDoubleClickCallback(ref string oType, int X, int Y, double lat, double lon, ref string UTMzone, double easting, double northing);
 
     /// <summary>

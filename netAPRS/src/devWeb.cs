@@ -13,12 +13,10 @@ namespace netAPRS
             string functionReturnValue;
             try
             {
-                System.IO.MemoryStream myMemoryStream = new System.IO.MemoryStream();
                 System.IO.StringWriter myStringWriter = new System.IO.StringWriter();
-                System.Xml.XmlTextWriter myXmlTextWriter = new System.Xml.XmlTextWriter(myStringWriter);
+                System.Xml.XmlTextWriter xtw = new System.Xml.XmlTextWriter(myStringWriter);
                 // Start a new file with a XML declaration.
 
-                System.Xml.XmlTextWriter xtw = myXmlTextWriter;
                 xtw.Formatting = System.Xml.Formatting.Indented;
                 xtw.Indentation = 4;
                 xtw.IndentChar = ' ';
@@ -65,8 +63,7 @@ namespace netAPRS
 
         public object DeviceWWW(int PortIn, string Line, netAPRSlib.APRSdecoded aprsdecoded)
         {
-            object functionReturnValue = null;
-            return functionReturnValue;
+            return null;
         }
 
         public void WebServer80_Connection(object sender, Dart.PowerTCP.Sockets.ConnectionEventArgs e)

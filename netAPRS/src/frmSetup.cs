@@ -32,7 +32,7 @@ namespace netAPRS
                 boolShowGeoFilter, boolShowDatabase, boolShowUploadMonitored, boolShowTranslated, boolShowLogDatabase,
                 boolUIShowPos, boolUIShowWx, boolUIShowMsgs, boolUIShowObjs, boolErrorLog, boolErrorMsg, boolInterfaceOziGPS,
                 chkSmartEnable, boolBCNMICE, boolBCNMICEPrintable, boolBCNvalid, boolBCNDHM, boolBCNHMS, boolBCNSendAlt,
-                boolBCNSendNMEA, boolBCNAltDigi, boolBCNSendSeperate, boolInterfaceOziConnected, boolInterfaceMapPOintConnected,
+                boolBCNSendNMEA, boolBCNAltDigi, boolBCNSendSeperate, boolInterfaceOziConnected, boolInterfaceMapPointConnected,
                 boolInterfaceOziDecay, boolInterfaceGeo;
             public int intTNCComPort, intTNCComSpeed, intNMEAComPort, intNMEAComSpeed, intRINOComPort, intIncomingHubport,
                 intIncomingGPRSport, intIncomingNetGPSport, intIGPRSp_1, intIGPRSp_2, intIGPRSrate, intIGPRSport, intIGatePosRate,

@@ -310,12 +310,12 @@ namespace netAPRS
 			{
 				if (_mnuHelpRegister != null)
 				{
-					_mnuHelpRegister.Click -= MenuItem28_Click;
+					_mnuHelpRegister.Click -= mnuHelpRegister_Click;
 				}
 				_mnuHelpRegister = value;
 				if (_mnuHelpRegister != null)
 				{
-					_mnuHelpRegister.Click += MenuItem28_Click;
+					_mnuHelpRegister.Click += mnuHelpRegister_Click;
 				}
 			}
 		}

@@ -15,8 +15,8 @@ namespace netAPRS
         internal Crosspoint crosspoint;
         internal int portMonitor, portGui, portAPRS, portAGWPE, portUIView, portRealTrack, portLog, portDatabase, portWeb;
         private int tcpAPRS_ListeningPort, tcpAPRSServer_ListeningPort;
-        private string tcp0ServerAddr = "", tcp1ServerAddr = "";
-        private int tcp0ServerPort, tcp1ServerPort;
+        private string tcpAPRS_ServerAddr = "", tcpAGWPE_ServerAddr = "";
+        private int tcpAPRS_ServerPort, tcpAGWPE_ServerPort;
         private byte[] marData = new byte[1024];
         private byte[] tcpAGWPEData = new byte[1024];
         private string tcpAPRS_InputText = "", tcpAGWPE_InputText = "", sb = "";
@@ -38,7 +38,7 @@ namespace netAPRS
         internal devMapPoint devMapPoint;
         internal devDatabaseGui devDatabaseGui;
         internal devDatabase devDatabase;
-        private MoveWaypoint myMOveWaypoint;
+        private MoveWaypoint myMoveWaypoint;
         internal frmSetup frmSetup;
         private TMMpositionCallback delTMMpositionCallback;
         private SerialNET.Port CommTNC;
@@ -192,7 +192,7 @@ namespace netAPRS
             tabCallsignTranslation = Tab("Callsign translation");
             FpCallsignTranslation = Spread(tabCallsignTranslation);
             Button2 = new Button { Text = "Save", Dock = DockStyle.Bottom };
-            Button2.Click += Button1_Click_1;
+            Button2.Click += Button2_Click;
             tabCallsignTranslation.Controls.Add(Button2);
             tabLanguages = Tab("Languages");
             FpLanguages = Spread(tabLanguages);

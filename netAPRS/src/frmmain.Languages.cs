@@ -15,8 +15,7 @@ namespace netAPRS
 			if (SP.RowCount > LanguageTotalRows) {
 				SP.RowCount = LanguageTotalRows;
 			}
-			int a = 0;
-            for (int i = a; i <= SP.RowCount - 1; i++)
+            for (int i = 0; i <= SP.RowCount - 1; i++)
 			{
                 switch (Strings.UCase(language))
 				{

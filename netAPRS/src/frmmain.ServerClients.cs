@@ -59,12 +59,11 @@ public partial class frmmain : System.Windows.Forms.Form {
             }
             if (mnuGuiTranslate.Checked)
               Data = CallsignTranslate(Callsign) + Data.Substring(Data.IndexOf(">"));
-            crosspoint.Submit(tcpAPRSServer_ListeningPort, Data.ToString());
+            crosspoint.Submit(tcpAPRSServer_ListeningPort, Data);
             break;
           }
         }
       }
-      sheet = null;
     }
     lock (lckTCPAPRSServerSpread) {
       if (j < FpTCPAPRSServerSpread.ActiveSheet.RowCount && Microsoft.VisualBasic.Strings.Len(FpTCPAPRSServerSpread.ActiveSheet.Cells[j, 8].Text) > 0) {
@@ -86,7 +85,6 @@ public partial class frmmain : System.Windows.Forms.Form {
             }
           }
         }
-        sheet = null;
       }
     }
     if (Microsoft.VisualBasic.Strings.Len(Data) == 0)
@@ -102,9 +100,9 @@ public partial class frmmain : System.Windows.Forms.Form {
           ConnectionEventArgs iCon = (ConnectionEventArgs)EachCon.Value;
           if (iCon.Tcp.Stream.CanWrite & iCon.Tcp.LocalEndPoint.Port != setup.intIncomingGPRSport) {
             if (Microsoft.VisualBasic.Strings.InStr(Data, ">") > 0 & !(Microsoft.VisualBasic.Strings.InStr(Data, ">") == 0)) {
-              iCon.Tcp.Stream.Write(Data.ToString() + "\r\n");
+              iCon.Tcp.Stream.Write(Data + "\r\n");
             } else {
-              iCon.Tcp.Stream.Write(Callsign + ">APRS:" + Data.ToString() + "\r\n");
+              iCon.Tcp.Stream.Write(Callsign + ">APRS:" + Data + "\r\n");
             }
           }
         }
@@ -159,12 +157,11 @@ public partial class frmmain : System.Windows.Forms.Form {
             }
             if (mnuGuiTranslate.Checked)
               Data = CallsignTranslate(Callsign) + Data.Substring(Data.IndexOf(">"));
-            crosspoint.Submit(tcpAPRSServer_ListeningPort, Data.ToString());
+            crosspoint.Submit(tcpAPRSServer_ListeningPort, Data);
             break;
           }
         }
       }
-      sheet = null;
     }
     lock (lckTCPAPRSServerSpread) {
       FarPoint.Win.Spread.SheetView sheet = FpTCPAPRSServerSpread.ActiveSheet;
@@ -186,7 +183,6 @@ public partial class frmmain : System.Windows.Forms.Form {
             }
           }
         }
-      sheet = null;
     }
     if (Microsoft.VisualBasic.Strings.Len(Data) == 0)
       return;
@@ -201,9 +197,9 @@ public partial class frmmain : System.Windows.Forms.Form {
           ConnectionEventArgs iCon = (ConnectionEventArgs)EachCon.Value;
           if (iCon.Tcp.Stream.CanWrite & iCon.Tcp.LocalEndPoint.Port != setup.intIncomingGPRSport) {
             if (Microsoft.VisualBasic.Strings.InStr(Data, ">") > 0 & !(Microsoft.VisualBasic.Strings.InStr(Data, ">") == 0)) {
-              iCon.Tcp.Stream.Write(Data.ToString() + "\r\n");
+              iCon.Tcp.Stream.Write(Data + "\r\n");
             } else {
-              iCon.Tcp.Stream.Write(Callsign + ">APRS:" + Data.ToString() + "\r\n");
+              iCon.Tcp.Stream.Write(Callsign + ">APRS:" + Data + "\r\n");
             }
           }
         }
@@ -218,7 +214,7 @@ public partial class frmmain : System.Windows.Forms.Form {
         if (EachCon.Key.ToString() == SenderID) {
           ConnectionEventArgs iCon = (ConnectionEventArgs)EachCon.Value;
           if (iCon.Tcp.Stream.CanWrite) {
-            iCon.Tcp.Stream.Write(data.ToString());
+            iCon.Tcp.Stream.Write(data);
           }
         }
       }
@@ -280,12 +276,11 @@ public partial class frmmain : System.Windows.Forms.Form {
               sheet.Cells[j, 7].Text = Microsoft.VisualBasic.DateAndTime.Now.ToString();
               if (Callsign.Length < 2)
                 return;
-              crosspoint.Submit(tcpAPRSServer_ListeningPort, Data.ToString());
+              crosspoint.Submit(tcpAPRSServer_ListeningPort, Data);
               break;
             }
           }
         }
-        sheet = null;
       }
 
       lock (lckTCPAPRSServerSpread) {
@@ -308,7 +303,6 @@ public partial class frmmain : System.Windows.Forms.Form {
                 }
             }
           }
-        sheet = null;
       }
 
       if (Microsoft.VisualBasic.Strings.Len(Data) == 0) {
@@ -326,9 +320,9 @@ public partial class frmmain : System.Windows.Forms.Form {
             ConnectionEventArgs iCon = (ConnectionEventArgs)EachCon.Value;
             if (iCon.Tcp.Stream.CanWrite & iCon.Tcp.LocalEndPoint.Port != setup.intIncomingGPRSport) {
               if (Microsoft.VisualBasic.Strings.InStr(Data, ">") > 0 & !(Microsoft.VisualBasic.Strings.InStr(Data, ">") == 0)) {
-                iCon.Tcp.Stream.Write(Data.ToString() + "\r\n");
+                iCon.Tcp.Stream.Write(Data + "\r\n");
               } else {
-                iCon.Tcp.Stream.Write(Callsign + ">APRS:" + Data.ToString() + "\r\n");
+                iCon.Tcp.Stream.Write(Callsign + ">APRS:" + Data + "\r\n");
               }
             }
           }
@@ -339,13 +333,10 @@ public partial class frmmain : System.Windows.Forms.Form {
 
   private void Tick_Process() {
     int i, j;
-    int b;
     int LocalPort;
     string curbuffer;
     object SenderID;
-    object _with1 = mcolTCPAPRSServer;
-    System.Threading.Monitor.Enter(_with1);
-    try {
+    lock (mcolTCPAPRSServer) {
       for (j = 0; j <= 99; j++) {
         SenderID = tcpServerConnectionTextStreams[j];
         curbuffer = tcpServerConnectionText[j];
@@ -366,10 +357,9 @@ public partial class frmmain : System.Windows.Forms.Form {
                   while (Microsoft.VisualBasic.Strings.InStr(curbuffer, "\r") > 0) {
                     i = Microsoft.VisualBasic.Strings.InStr(curbuffer, "\r");
                     if (i > 1) {
-                      b = ((ConnectionEventArgs)mcolTCPAPRSServer[Convert.ToString(SenderID)]).Tcp.LocalEndPoint.Port;
-                      if (b == setup.intIncomingHubport) {
+                      if (LocalPort == setup.intIncomingHubport) {
                         OnHubReceived(Convert.ToString(SenderID), Microsoft.VisualBasic.Strings.Mid(curbuffer, 1, i - 1));
-                      } else if (b == setup.intIncomingGPRSport) {
+                      } else if (LocalPort == setup.intIncomingGPRSport) {
                         OnNet960Received(Convert.ToString(SenderID), Microsoft.VisualBasic.Strings.Mid(curbuffer, 1, i - 1));
                       }
                     }
@@ -386,8 +376,6 @@ public partial class frmmain : System.Windows.Forms.Form {
           }
         }
       }
-    } finally {
-      System.Threading.Monitor.Exit(_with1);
     }
   }
 }

@@ -37,8 +37,6 @@ namespace netAPRS
             sv1.Columns[2].CellType = gcell;
             sv1.Columns[4].CellType = gcell;
 
-            sv1 = null;
-
             // Callsign translation spread view
 
             FarPoint.Win.Spread.SheetView sv = this.FpCallsignTranslation.ActiveSheet;
@@ -46,7 +44,6 @@ namespace netAPRS
             sv.RowCount = 25;
             sv.ColumnHeader.Columns[0].Label = "From";
             sv.ColumnHeader.Columns[1].Label = "To";
-            sv = null;
         }
 
         private void GetSettingsAndCommandLine()
@@ -173,25 +170,23 @@ namespace netAPRS
 
         public int MapDoubleClickCallback(ref string oType, int X, int Y, double lat, double lon, ref string UTMzone, double easting, double northing)
         {
-            int MapDoubleClickCallback = 0;
-
             if (lat == 0 & lon == 0)
-                return MapDoubleClickCallback;
+                return 0;
 
             txtOziLat.Text = Conversions.ToString(lat);
             txtOziLon.Text = Conversions.ToString(lon);
             System.Drawing.Point t = Cursor.Position;
             System.Drawing.Point point = new System.Drawing.Point(t.X - this.Left, t.Y - this.Top - tcpServerConnectionTextCount);
             mnuPopup.Show(this, point);
-            return MapDoubleClickCallback;
+            return 0;
         }
 
         private void tcpAGWPE_Startup(string server, int port)
         {
             if ((Operators.CompareString(server, "", false) != 0))
             {
-                tcp1ServerAddr = server;
-                tcp1ServerPort = port;
+                tcpAGWPE_ServerAddr = server;
+                tcpAGWPE_ServerPort = port;
             }
             Tcp tcp = tcpAGWPE;
             try
@@ -202,9 +197,9 @@ namespace netAPRS
                     try
                     {
                         tcp.ReceiveBufferSize = 1024;
-                        tcp.Connect(tcp1ServerAddr, tcp1ServerPort);
+                        tcp.Connect(tcpAGWPE_ServerAddr, tcpAGWPE_ServerPort);
                         tcp.BeginReceive(tcpAGWPEData);
-                        tcp.Send(realstrings(4, "\0") + "m" + realstrings(31, "\0"));
+                        tcp.Send(RepeatString(4, "\0") + "m" + RepeatString(31, "\0"));
                     }
                     catch (Exception ex)
                     {
@@ -214,9 +209,9 @@ namespace netAPRS
                     }
                 }
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex2);
+                ProjectData.SetProjectError(ex);
                 if (tcp.Stream == null)
                 {
 
@@ -231,8 +226,8 @@ namespace netAPRS
         {
             if ((Operators.CompareString(server, "", false) != 0))
             {
-                tcp0ServerAddr = server;
-                tcp0ServerPort = port;
+                tcpAPRS_ServerAddr = server;
+                tcpAPRS_ServerPort = port;
             }
             Tcp tcp = tcpAPRS;
             try
@@ -243,7 +238,7 @@ namespace netAPRS
                     try
                     {
                         tcp.ReceiveBufferSize = 1024;
-                        tcp.Connect(tcp0ServerAddr, tcp0ServerPort);
+                        tcp.Connect(tcpAPRS_ServerAddr, tcpAPRS_ServerPort);
                         tcp.BeginReceive(marData);
                         if (Strings.Len(setup.strOutgoingServerLogin) > 0)
                             tcp.Send(setup.strOutgoingServerLogin + "\r\n");
@@ -258,9 +253,9 @@ namespace netAPRS
                     }
                 }
             }
-            catch (Exception ex3)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex3);
+                ProjectData.SetProjectError(ex);
                 if (tcp.Stream == null)
                 {
 
@@ -286,10 +281,9 @@ namespace netAPRS
             }
             sb += tcpAGWPE_InputText;
             tcpAGWPE_InputText = "";
-            string line;
             if ((string.Compare(Strings.Mid(sb, 5, 1), "U", false) == 0))
             {
-                sb = Strings.Mid(mytrim(Strings.Mid(sb, 37)), 7);
+                sb = Strings.Mid(TrimAtNull(Strings.Mid(sb, 37)), 7);
                 // fromcall";>";destcall","path":"data
                 q = Strings.InStr(1, sb, " To ", CompareMethod.Binary);
                 // look for " To "; a frame without it or " <" is dropped
@@ -311,12 +305,10 @@ namespace netAPRS
                 sb = Strings.Mid(sb, 1, Strings.Len(sb) - 2);
                 // remove trailing <CR>
                 crosspoint.Submit(portAGWPE, sb);
-                line = "";
                 sb = "";
             }
             else
             {
-                line = "";
                 sb = "";
             }
         }
@@ -384,18 +376,16 @@ namespace netAPRS
         /// </summary>
         private object tcpAGWPE_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
         {
-            object tcpAGWPE_SendOut = default;
-            return tcpAGWPE_SendOut;
+            return null;
         }
 
         private object tcpAPRS_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
         {
             DictionaryEntry ds;
 
-            object tcpAPRS_SendOut = default;
             if (WeAreClosing)
             {
-                return tcpAPRS_SendOut;
+                return null;
             }
 
             IDictionaryEnumerator idict;
@@ -410,7 +400,7 @@ namespace netAPRS
                     idict = mcolTCPAPRSServer.GetEnumerator();
                     while (idict.MoveNext())
                     {
-                        ds = (DictionaryEntry)((object)idict.Current ?? Activator.CreateInstance(typeof(DictionaryEntry)));
+                        ds = (DictionaryEntry)idict.Current;
                         if (Operators.ConditionalCompareObjectEqual(ds.Key, sv1.Cells[z, 4].Text, false))
                         {
                             // check the stream id's are the same.
@@ -421,31 +411,25 @@ namespace netAPRS
                     }
                 }
             }
-            sv1 = null;
-            return tcpAPRS_SendOut;
+            return null;
         }
 
         private object DevMonitor_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
         {
-            object DevMonitor_SendOut = default;
 
-            ListBox LB = devMonitor;
+            if ((Conversion.Val(devMonitor.Tag) < 1d))
+                devMonitor.Tag = "20";
 
-            if ((Conversion.Val(LB.Tag) < 1d))
-                LB.Tag = "20";
+            while (Operators.ConditionalCompareObjectGreaterEqual(devMonitor.Items.Count, devMonitor.Tag, false))
+                devMonitor.Items.RemoveAt(0);
 
-            while (Operators.ConditionalCompareObjectGreaterEqual(LB.Items.Count, LB.Tag, false))
-                LB.Items.RemoveAt(0);
-
-            LB.Items.Add("::" + Strings.Format(PortIn) + "::" + Strings.Format(Line));
-            LB = null;
-            return DevMonitor_SendOut;
+            devMonitor.Items.Add("::" + Strings.Format(PortIn) + "::" + Strings.Format(Line));
+            return null;
         }
 
         private object DevUIView_SendOut(int PortIn, string Line, APRSdecoded aprsdecoded)
         {
-            object DevUIView_SendOut = default;
-            return DevUIView_SendOut;
+            return null;
         }
 
         private void Button1_Click(object sender, EventArgs e)
@@ -493,9 +477,8 @@ namespace netAPRS
         {
             DictionaryEntry ds;
 
-            object tcpserver_SendOut = default;
             if (WeAreClosing)
-                return tcpserver_SendOut;
+                return null;
 
             IDictionaryEnumerator idict;
             lock (lckMcolTCPAPRSServer)
@@ -504,14 +487,14 @@ namespace netAPRS
 
                 while (idict.MoveNext())
                 {
-                    ds = (DictionaryEntry)((object)idict.Current ?? Activator.CreateInstance(typeof(DictionaryEntry)));
+                    ds = (DictionaryEntry)idict.Current;
 
                     ConnectionEventArgs c = (ConnectionEventArgs)ds.Value;
                     if ((c.Tcp.Stream.CanWrite & c.Tcp.LocalEndPoint.Port != setup.intIncomingGPRSport & c.Tcp.LocalEndPoint.Port != 1596))
-                        c.Tcp.Stream.Write(Line.ToString() + "\r\n");
+                        c.Tcp.Stream.Write(Line + "\r\n");
                 }
             }
-            return tcpserver_SendOut;
+            return null;
         }
 
         private void tcpServer_Listening(object sender, ConnectionEventArgs e)
@@ -519,7 +502,7 @@ namespace netAPRS
             bool dataready = false;
             int j;
             int slot;
-            string within = default, i;
+            string within = default, streamId;
             FarPoint.Win.Spread.SheetView sv1;
             int x;
             FarPoint.Win.Spread.SheetView sv;
@@ -534,19 +517,17 @@ namespace netAPRS
                 sv.Cells[j, 2].Text = Convert.ToString(e.Tcp.RemoteEndPoint.Port);
                 sv.Cells[j, 3].Text = e.Tcp.RemoteEndPoint.Address.ToString();
                 sv.Cells[j, 4].Text = e.Tcp.Socket.Handle.ToString();
-                i = e.Tcp.Socket.Handle.ToString();
-                // stream id
+                streamId = e.Tcp.Socket.Handle.ToString();
 
                 // last received
                 sv.Cells[j, 7].Text = Convert.ToString(Microsoft.VisualBasic.DateAndTime.Now);
-                sv = null;
             }
             e.Tcp.SendTimeout = 250;
 
             // Add Client to the Collection
             lock (lckMcolTCPAPRSServer)
             {
-                mcolTCPAPRSServer.Add(i, e);
+                mcolTCPAPRSServer.Add(streamId, e);
 
                 // Find the position in connection array to put the 
                 j = 0;
@@ -555,7 +536,7 @@ namespace netAPRS
                     if ((string.Compare(tcpServerConnectionText[j], "NULL", false) == 0))
                     {
                         tcpServerConnectionText[j] = "";
-                        tcpServerConnectionTextStreams[j] = i;
+                        tcpServerConnectionTextStreams[j] = streamId;
                         break;
                     }
                     j = checked(j + 1);
@@ -573,9 +554,9 @@ namespace netAPRS
                     // this uses a cr as data does not come in lumped chunks. It does however assume the message is shorter than 256 chars
                     within = e.Tcp.Stream.Read("\r", 256, ref dataready);
                 }
-                catch (Exception ex98)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(ex98);
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
                 within += "";
@@ -585,11 +566,8 @@ namespace netAPRS
                 // Appends incoming data to the connections string
                 lock (lckMcolTCPAPRSServer)
                 {
-                    string[] ab = tcpServerConnectionText;
-                    int index = slot;
-
-                    if (index >= 0)
-                        ab[index] = tcpServerConnectionText[index] + within + "\r";
+                    if (slot >= 0)
+                        tcpServerConnectionText[slot] += within + "\r";
                 }
                 within = "";
             }
@@ -597,13 +575,13 @@ namespace netAPRS
             // Remove connection from collection nad update the array
             lock (lckMcolTCPAPRSServer)
             {
-                mcolTCPAPRSServer.Remove(i);
+                mcolTCPAPRSServer.Remove(streamId);
                 if (slot >= 0)
                 {
                     tcpServerConnectionText[slot] = "NULL";
                     tcpServerConnectionTextStreams[slot] = "";
                 }
-                mcolTCPAPRSServer.Remove(i);
+                mcolTCPAPRSServer.Remove(streamId);
             }
             if (WeAreClosing)
             {
@@ -616,13 +594,12 @@ namespace netAPRS
                 sv1 = FpTCPAPRSServerSpread.ActiveSheet;
                 for (j = 0; j <= checked(sv1.RowCount - 1); j++)
                     if ((sv1.RowCount > -1))
-                        if ((string.Compare(sv1.Cells[j, 4].Text, i, false) == 0))
+                        if ((string.Compare(sv1.Cells[j, 4].Text, streamId, false) == 0))
                         {
                             for (x = 0; x <= checked(sv1.ColumnCount - 2); x++)
                                 sv1.Cells[j, x].Text = "";
                             break;
                         }
-                sv1 = null;
             }
         }
 
@@ -630,9 +607,8 @@ namespace netAPRS
         {
             DictionaryEntry ds;
 
-            object tcpRealTrack_SendOut = default;
             if (WeAreClosing)
-                return tcpRealTrack_SendOut;
+                return null;
 
             IDictionaryEnumerator idict;
             lock (lckMcolTCPAPRSServer)
@@ -640,14 +616,14 @@ namespace netAPRS
                 idict = mcolTCPAPRSServer.GetEnumerator();
                 while (idict.MoveNext())
                 {
-                    ds = (DictionaryEntry)((object)idict.Current ?? Activator.CreateInstance(typeof(DictionaryEntry)));
+                    ds = (DictionaryEntry)idict.Current;
 
                     ConnectionEventArgs c = (ConnectionEventArgs)ds.Value;
                     if ((c.Tcp.Stream.CanWrite & c.Tcp.LocalEndPoint.Port != setup.intIncomingGPRSport))
-                        c.Tcp.Stream.Write(Line.ToString() + "\r\n");
+                        c.Tcp.Stream.Write(Line + "\r\n");
                 }
             }
-            return tcpRealTrack_SendOut;
+            return null;
         }
 
         private void tcpRealtrack_Listening(object sender, ConnectionEventArgs e)
@@ -655,7 +631,7 @@ namespace netAPRS
             bool dataready = false;
             int j;
             int slot;
-            string within = default, i;
+            string within = default, streamId;
             FarPoint.Win.Spread.SheetView sv1;
             int x;
             FarPoint.Win.Spread.SheetView sv;
@@ -670,19 +646,17 @@ namespace netAPRS
                 sv.Cells[j, 2].Text = Convert.ToString(e.Tcp.RemoteEndPoint.Port);
                 sv.Cells[j, 3].Text = e.Tcp.RemoteEndPoint.Address.ToString();
                 sv.Cells[j, 4].Text = e.Tcp.Socket.Handle.ToString();
-                i = e.Tcp.Socket.Handle.ToString();
-                // stream id
+                streamId = e.Tcp.Socket.Handle.ToString();
 
                 // last received
                 sv.Cells[j, 7].Text = Convert.ToString(Microsoft.VisualBasic.DateAndTime.Now);
-                sv = null;
             }
             e.Tcp.SendTimeout = 250;
 
             // Add Client to the Collection
             lock (lckMcolTCPAPRSServer)
             {
-                mcolTCPAPRSServer.Add(i, e);
+                mcolTCPAPRSServer.Add(streamId, e);
 
                 // Find the position in connection array to put the 
                 j = 0;
@@ -691,7 +665,7 @@ namespace netAPRS
                     if ((string.Compare(tcpServerConnectionText[j], "NULL", false) == 0))
                     {
                         tcpServerConnectionText[j] = "";
-                        tcpServerConnectionTextStreams[j] = i;
+                        tcpServerConnectionTextStreams[j] = streamId;
                         break;
                     }
                     j = checked(j + 1);
@@ -701,7 +675,7 @@ namespace netAPRS
             }
 
             // at this point, send out the greeter string
-            DirectedSendOut(i, "$id#");
+            DirectedSendOut(streamId, "$id#");
             // Read the connection till eof (client disconnects) or connection is broken
             while (e.Tcp.Connected)
             {
@@ -710,9 +684,9 @@ namespace netAPRS
                     // *** This is the blocking call that waits for input from the client ***
                     within = e.Tcp.Stream.Read("#", 128, ref dataready);
                 }
-                catch (Exception ex989)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(ex989);
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
                 within += "";
@@ -722,11 +696,8 @@ namespace netAPRS
                 // Appends incoming data to the connections string
                 lock (lckMcolTCPAPRSServer)
                 {
-                    string[] ab = tcpServerConnectionText;
-                    int index = slot;
-
-                    if (index >= 0)
-                        ab[index] = tcpServerConnectionText[index] + within + "\r";
+                    if (slot >= 0)
+                        tcpServerConnectionText[slot] += within + "\r";
                 }
                 within = "";
             }
@@ -734,13 +705,13 @@ namespace netAPRS
             // Remove connection from collection nad update the array
             lock (lckMcolTCPAPRSServer)
             {
-                mcolTCPAPRSServer.Remove(i);
+                mcolTCPAPRSServer.Remove(streamId);
                 if (slot >= 0)
                 {
                     tcpServerConnectionText[slot] = "NULL";
                     tcpServerConnectionTextStreams[slot] = "";
                 }
-                mcolTCPAPRSServer.Remove(i);
+                mcolTCPAPRSServer.Remove(streamId);
             }
 
             if (WeAreClosing)
@@ -754,13 +725,12 @@ namespace netAPRS
                 sv1 = FpTCPAPRSServerSpread.ActiveSheet;
                 for (j = 0; j <= checked(sv1.RowCount - 1); j++)
                     if ((sv1.RowCount > -1))
-                        if ((string.Compare(sv1.Cells[j, 4].Text, i, false) == 0))
+                        if ((string.Compare(sv1.Cells[j, 4].Text, streamId, false) == 0))
                         {
                             for (x = 0; x <= checked(sv1.ColumnCount - 2); x++)
                                 sv1.Cells[j, x].Text = "";
                             break;
                         }
-                sv1 = null;
             }
         }
 
@@ -791,7 +761,6 @@ namespace netAPRS
                 for (x = 0; x <= checked(sv.RowCount - 1); x++)
                     if ((Operators.CompareString(sv.Cells[x, 1].Text, "", false) == 0))
                         return x;
-                sv = null;
             }
             Interaction.MsgBox("Please contact Fabrikam Systems for more licenses");
             return 0;

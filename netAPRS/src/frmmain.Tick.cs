@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using netAPRS;
 using System.IO;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -59,7 +58,7 @@ namespace netAPRS
 
 		private void FpDevGuiDisplay_ButtonClicked(System.Object sender, FarPoint.Win.Spread.EditorNotifyEventArgs e)
 		{
-			crosspoint.fpdevgui_ButtonClicked(RuntimeHelpers.GetObjectValue(sender), e);
+			crosspoint.fpdevgui_ButtonClicked(sender, e);
 		}
 
 		private void FpPortsCrosspoint_ButtonClicked(System.Object sender, FarPoint.Win.Spread.EditorNotifyEventArgs e)
@@ -70,7 +69,7 @@ namespace netAPRS
 		
 		private void WebServer80_Connection(System.Object sender, Dart.PowerTCP.Sockets.ConnectionEventArgs e)
 		{
-			devWeb.WebServer80_Connection(RuntimeHelpers.GetObjectValue(sender), e);
+			devWeb.WebServer80_Connection(sender, e);
 		}
     }
 }

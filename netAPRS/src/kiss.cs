@@ -17,8 +17,7 @@ namespace netAPRS
             Printline(line);
             buffer += line;
             Printline(buffer);
-            object functionReturnValue = null;
-            return functionReturnValue;
+            return null;
         }
 
         string buffer;
@@ -61,8 +60,7 @@ namespace netAPRS
                 string response = "";
                 if (Microsoft.VisualBasic.Strings.Asc(Microsoft.VisualBasic.Strings.Mid(linein, 1, 1)) == 0)
                     linein = Microsoft.VisualBasic.Strings.Mid(linein, 2);
-                int loopTo = Microsoft.VisualBasic.Strings.Len(linein);
-                for (i = 1; i <= loopTo; i++)
+                for (i = 1; i <= Microsoft.VisualBasic.Strings.Len(linein); i++)
                 {
                     if (Microsoft.VisualBasic.CompilerServices.StringType.StrCmp(Microsoft.VisualBasic.Strings.Mid(linein, i, 1), Microsoft.VisualBasic.CompilerServices.StringType.FromChar(Microsoft.VisualBasic.Strings.Chr(FESC)), false) == 0)
                     {
@@ -79,7 +77,6 @@ namespace netAPRS
                     }
                 }
 
-                payload = "";
                 payload = DecodeCallsign(Microsoft.VisualBasic.Strings.Mid(response, 8, 7)) + ">" + DecodeCallsign(Microsoft.VisualBasic.Strings.Mid(response, 1, 7)) + ":";
                 payload += GetPayload(response);
                 return payload;
@@ -88,9 +85,8 @@ namespace netAPRS
 
         public string GetPayload(string temp)
         {
-            int loopTo = Microsoft.VisualBasic.Strings.Len(temp);
             int i;
-            for (i = 14; i <= loopTo; i++)
+            for (i = 14; i <= Microsoft.VisualBasic.Strings.Len(temp); i++)
             {
                 if ((Microsoft.VisualBasic.Strings.Asc(Microsoft.VisualBasic.Strings.Mid(temp, i, 1)) & 1) > 0)
                 {
@@ -99,8 +95,7 @@ namespace netAPRS
             }
 
             string param = null;
-            int loopTo1 = Microsoft.VisualBasic.Strings.Len(temp);
-            for (i = i + 3; i <= loopTo1; i++)
+            for (i = i + 3; i <= Microsoft.VisualBasic.Strings.Len(temp); i++)
             {
                 if (Microsoft.VisualBasic.Strings.Asc(Microsoft.VisualBasic.Strings.Mid(temp, i, 1)) > 27)
                     param += Microsoft.VisualBasic.Strings.Mid(temp, i, 1);
@@ -113,8 +108,7 @@ namespace netAPRS
         {
             int i;
             string s = "";
-            int loopTo = Microsoft.VisualBasic.Strings.Len(line);
-            for (i = 1; i <= loopTo; i++)
+            for (i = 1; i <= Microsoft.VisualBasic.Strings.Len(line); i++)
                 s = s + "-" + Microsoft.VisualBasic.Conversion.Hex(Microsoft.VisualBasic.Strings.Asc(Microsoft.VisualBasic.Strings.Mid(line, i, 1))) + " ";
             System.Diagnostics.Debug.WriteLine(s);
         }
